@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace daldedor
+{
+    public class CustomLabelEffect:RoutingEffect
+    {
+        public CustomLabelEffect()
+            :base("Zallato.CustomLabelEffect")
+        { }
+    }
+}
