@@ -21,8 +21,8 @@ namespace daldedor
 {
     public partial class App : Application
     {
-        private const String ImServer = "im.zallato.example";
-        private const int ImPort = 9595;
+        private static readonly String ImServer = Environment.GetEnvironmentVariable("ZALLATO_IM_HOST") ?? "im.zallato.example";
+        private static readonly int ImPort = int.Parse(Environment.GetEnvironmentVariable("ZALLATO_IM_PORT") ?? "9595");
         public NetClient Client;
         public static double Density = 0;
         public static double Width = 0;
@@ -220,7 +220,7 @@ namespace daldedor
             Device.StartTimer(TimeSpan.FromSeconds(60), () =>
             {
                 Console.WriteLine(DateTime.Now.ToString("HH:mm:ss fff") + ": 重新连接");
-                ConnectIm();
+                if (!IsSleep) ConnectIm();
                 //返回false，只执行一次即放弃
                 return false;
             });

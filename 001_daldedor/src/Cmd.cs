@@ -17,7 +17,7 @@ namespace daldedor
         {
         }
 
-        public static string ApiURL = "http://api.zallato.example";
+        public static string ApiURL = Environment.GetEnvironmentVariable("ZALLATO_API_URL") ?? "http://api.zallato.example";
 
         public static string GenSign(JObject objIn, string key)
         {
