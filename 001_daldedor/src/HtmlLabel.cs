@@ -8,20 +8,19 @@ namespace LabelHtml.Forms.Plugin.Abstractions
 {
     public class HtmlLabel : Label
     {
-        private bool bPlain;
+        private string strPlain;
 
         protected override void OnPropertyChanged(string propertyName = null)
         {
             base.OnPropertyChanged(propertyName);
-            if (propertyName != TextProperty.PropertyName || bPlain || Text == null || !Regex.IsMatch(Text, "<[^>]*>|&\\w+;|&#"))
+            if (propertyName != TextProperty.PropertyName || Text == null || Text == strPlain || !Regex.IsMatch(Text, "<[^>]*>|&\\w+;|&#"))
             {
                 return;
             }
             string strText = Regex.Replace(Text, @"<br\s*/?>|</p>|</div>", "\n", RegexOptions.IgnoreCase);
             // SetValueCore without flags keeps a binding on Text in place.
-            bPlain = true;
-            SetValueCore(TextProperty, WebUtility.HtmlDecode(Regex.Replace(strText, "<[^>]*>", "")).Trim(), SetValueFlags.None);
-            bPlain = false;
+            strPlain = WebUtility.HtmlDecode(Regex.Replace(strText, "<[^>]*>", "")).Trim();
+            SetValueCore(TextProperty, strPlain, SetValueFlags.None);
         }
     }
 }

@@ -61,7 +61,7 @@ namespace daldedor
             this.Navigation.PopAsync(false);
         }
 
-        void Handle_Focused(object sender, Xamarin.Forms.FocusEventArgs e)
+        void Handle_Focused(object sender, System.EventArgs e)
         {
             DateTime dt = new DateTime();
             // Turns the current text into the picker's starting date. Empty or unparsable text

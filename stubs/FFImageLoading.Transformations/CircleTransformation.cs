@@ -1,4 +1,4 @@
-// Stand-in for FFImageLoading.Transformations' CircleTransformation: crops the image to a circle (a key for the image's cache).
+// Stand-in for FFImageLoading.Transformations' CircleTransformation: asks for the image drawn as a circle; the headless screen draws no pixels, so it carries only its cache key.
 using FFImageLoading.Work;
 
 namespace FFImageLoading.Transformations

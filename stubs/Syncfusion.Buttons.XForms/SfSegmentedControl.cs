@@ -4,7 +4,7 @@ using Xamarin.Forms;
 
 namespace Syncfusion.XForms.Buttons
 {
-    public enum SegmentDisplayMode { Text, Image, ImageWithText }
+    public enum SegmentDisplayMode { Text }
 
     public class SfSegmentedControl : ContentView
     {

@@ -76,7 +76,7 @@ namespace Syncfusion.SfGauge.XForms
         public ObservableCollection<RangePointer> Pointers { get; } = new ObservableCollection<RangePointer>();
     }
 
-    public enum RangeCap { None, Start, End, Both }
+    public enum RangeCap { None, Both }
 
     public class RangePointer
     {

@@ -20,21 +20,17 @@ namespace Syncfusion.ListView.XForms
 
     public class ItemHoldingEventArgs : EventArgs
     {
-        public ItemHoldingEventArgs(object itemData) { ItemData = itemData; }
-        public object ItemData { get; }
     }
 
     public class SwipeStartedEventArgs : EventArgs
     {
-        public SwipeStartedEventArgs(object itemData, int itemIndex) { ItemData = itemData; ItemIndex = itemIndex; }
-        public object ItemData { get; }
+        public SwipeStartedEventArgs(int itemIndex) { ItemIndex = itemIndex; }
         public int ItemIndex { get; }
     }
 
     public class SwipeEndedEventArgs : EventArgs
     {
-        public SwipeEndedEventArgs(object itemData, int itemIndex) { ItemData = itemData; ItemIndex = itemIndex; }
-        public object ItemData { get; }
+        public SwipeEndedEventArgs(int itemIndex) { ItemIndex = itemIndex; }
         public int ItemIndex { get; }
     }
 }

@@ -8,7 +8,8 @@ using Xamarin.Forms;
 
 namespace Syncfusion.ListView.XForms
 {
-    public class SfListView : ContentView
+    // A Grid, as the app's XAML sets Grid.RowSpacing on it; its one child holds the rows and the load-more footer.
+    public class SfListView : Grid
     {
         public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(nameof(ItemsSource), typeof(IEnumerable), typeof(SfListView), null,
             propertyChanged: (b, o, n) => ((SfListView)b).OnItemsSourceChanged(o as INotifyCollectionChanged, n as INotifyCollectionChanged));
@@ -21,12 +22,13 @@ namespace Syncfusion.ListView.XForms
         GridLayout layoutManager;
         ICommand loadMoreCommand;
         bool isBusy;
+        double itemSize = 40;
         ListViewItem swiped;
 
         public SfListView()
         {
             panel = new StackLayout { Spacing = 0, Children = { rows } };
-            Content = panel;
+            Children.Add(panel);
         }
 
         public event EventHandler<ItemTappedEventArgs> ItemTapped;
@@ -44,7 +46,12 @@ namespace Syncfusion.ListView.XForms
         public AutoFitMode AutoFitMode { get; set; }
         public SelectionMode SelectionMode { get; set; } = SelectionMode.Single;
         public Thickness ItemSpacing { get; set; }
-        public double ItemSize { get; set; } = 40;
+        // The height of each row unless AutoFitMode is Height.
+        public double ItemSize
+        {
+            get => itemSize;
+            set { itemSize = value; if (AutoFitMode != AutoFitMode.Height) foreach (var row in rows.Children) row.HeightRequest = value; }
+        }
         public bool IsScrollBarVisible { get; set; } = true;
         public LoadMoreOption LoadMoreOption { get; set; }
         // A GridLayout puts the rows into SpanCount columns.
@@ -145,13 +152,13 @@ namespace Syncfusion.ListView.XForms
         void Swipe(ListViewItem row)
         {
             ResetSwipe(false);
-            SwipeStarted?.Invoke(this, new SwipeStartedEventArgs(row.ItemData, row.Index));
+            SwipeStarted?.Invoke(this, new SwipeStartedEventArgs(row.Index));
             var actions = MakeView(RightSwipeTemplate);
             actions.HorizontalOptions = LayoutOptions.End;
             row.Content = new StackLayout { Orientation = StackOrientation.Horizontal, Spacing = 0, Children = { row.Row, actions } };
             row.Row.HorizontalOptions = LayoutOptions.FillAndExpand;
             swiped = row;
-            SwipeEnded?.Invoke(this, new SwipeEndedEventArgs(row.ItemData, row.Index));
+            SwipeEnded?.Invoke(this, new SwipeEndedEventArgs(row.Index));
         }
 
         static View MakeView(DataTemplate template)

@@ -4,7 +4,7 @@ using Xamarin.Forms;
 
 namespace Syncfusion.XForms.PopupLayout
 {
-    public enum RelativePosition { AlignTop, AlignToLeftOf, AlignToRightOf, AlignBottom }
+    public enum RelativePosition { AlignToRightOf }
 
     [ContentProperty(nameof(Content))]
     public class SfPopupLayout : Grid
@@ -42,11 +42,11 @@ namespace Syncfusion.XForms.PopupLayout
             }
         }
 
-        // Opens the popup beside relativeView: next to the page's edge on the side that position names, moved by offset if given.
+        // Opens the popup beside relativeView; AlignToRightOf puts it at the top right edge, moved by offset if given.
         public void ShowRelativeToView(View relativeView, RelativePosition position, Point? offset)
         {
-            PopupView.HorizontalOptions = position == RelativePosition.AlignToLeftOf ? LayoutOptions.Start : LayoutOptions.End;
-            PopupView.VerticalOptions = position == RelativePosition.AlignBottom ? LayoutOptions.End : LayoutOptions.Start;
+            PopupView.HorizontalOptions = LayoutOptions.End;
+            PopupView.VerticalOptions = LayoutOptions.Start;
             PopupView.TranslationX = offset?.X ?? 0;
             PopupView.TranslationY = offset?.Y ?? 0;
             IsOpen = true;

@@ -96,14 +96,15 @@ namespace Android.Runtime
         public static bool IsInstanceOf(IntPtr handle, IntPtr klass) => handle != IntPtr.Zero && (JniHeap.Get(klass) is JniHeap.JavaClassName c) && (c.Name == "java/lang/Object" || GetClassNameFromInstance(handle) == c.Name);
         public static IntPtr GetMethodID(IntPtr klass, string name, string signature) => JniHeap.ClassHandle(name + signature);
         public static IntPtr GetStaticMethodID(IntPtr klass, string name, string signature) => JniHeap.ClassHandle(name + signature);
-        public static void CallVoidMethod(IntPtr self, IntPtr method, params JValue[] args) { }
+        public static unsafe void CallVoidMethod(IntPtr self, IntPtr method, JValue* args) { }
         public static void CallVoidMethod(IntPtr self, IntPtr method) { }
-        public static bool CallBooleanMethod(IntPtr self, IntPtr method, params JValue[] args) => false;
-        public static int CallIntMethod(IntPtr self, IntPtr method, params JValue[] args) => 0;
-        public static IntPtr CallObjectMethod(IntPtr self, IntPtr method, params JValue[] args) => IntPtr.Zero;
+        public static unsafe bool CallBooleanMethod(IntPtr self, IntPtr method, JValue* args) => false;
+        public static bool CallBooleanMethod(IntPtr self, IntPtr method) => false;
+        public static unsafe int CallIntMethod(IntPtr self, IntPtr method, JValue* args) => 0;
+        public static unsafe IntPtr CallObjectMethod(IntPtr self, IntPtr method, JValue* args) => IntPtr.Zero;
         public static IntPtr CallObjectMethod(IntPtr self, IntPtr method) => IntPtr.Zero;
-        public static IntPtr StartCreateInstance(IntPtr klass, IntPtr ctor, params JValue[] args) => JniHeap.NewHandle();
-        public static void FinishCreateInstance(IntPtr instance, IntPtr klass, IntPtr ctor, params JValue[] args) { }
+        public static unsafe IntPtr StartCreateInstance(IntPtr klass, IntPtr ctor, JValue* args) => JniHeap.NewHandle();
+        public static unsafe void FinishCreateInstance(IntPtr instance, IntPtr klass, IntPtr ctor, JValue* args) { }
     }
 
     public struct JValue
@@ -126,38 +127,22 @@ namespace Android.Runtime
         public XAPeerMembers(string jniPeerTypeName, Type managedPeerType, bool isInterface = false) : base(jniPeerTypeName, managedPeerType, isInterface) { }
     }
 
+    // Once per process: runs the static UpdateIdValues() of each loaded Resource class that has one (library ids fixed up by the app).
     public static class ResourceIdManager
     {
-        static bool updated;
-        public static void UpdateIdValues() { updated = true; }
-    }
-
-    public static class TypeManager
-    {
-        static readonly List<(string[] prefixes, Converter<string, Type>[] lookups)> packages = new List<(string[], Converter<string, Type>[])>();
-
-        public static void RegisterPackages(string[] packages, Converter<string, Type>[] lookups)
+        static int updated;
+        public static void UpdateIdValues()
         {
-            lock (TypeManager.packages) TypeManager.packages.Add((packages, lookups));
-        }
-
-        // Mapping lines read "java/name:Managed.Name"; answers the managed name of javaType, or null.
-        public static string LookupTypeMapping(string[] mappings, string javaType)
-        {
-            foreach (var m in mappings) {
-                int i = m.IndexOf(':');
-                if (i == javaType.Length && string.CompareOrdinal(m, 0, javaType, 0, i) == 0) return m.Substring(i + 1);
+            if (System.Threading.Interlocked.Exchange(ref updated, 1) == 1) return;
+            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                if (asm.IsDynamic) continue;
+                Type[] types;
+                try { types = asm.GetExportedTypes(); } catch (Exception) { continue; }
+                foreach (var t in types)
+                    if (t.Name == "Resource" && t.GetMethod("UpdateIdValues", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, Type.EmptyTypes) is System.Reflection.MethodInfo m)
+                        m.Invoke(null, null);
             }
-            return null;
-        }
-
-        public static Type GetJavaToManagedType(string javaType)
-        {
-            lock (packages)
-                foreach (var (prefixes, lookups) in packages)
-                    for (int i = 0; i < prefixes.Length; i++)
-                        if (javaType.StartsWith(prefixes[i] + "/") && lookups[i](javaType) is Type t) return t;
-            return null;
         }
     }
 
@@ -263,5 +248,38 @@ namespace Android.Runtime
         public void RemoveAt(int index) => throw new NotSupportedException("A Java array has a fixed size.");
         public IEnumerator<T> GetEnumerator() => ((IEnumerable<T>)items).GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
+    }
+}
+
+namespace Java.Interop
+{
+    // Java package name -> managed type lookups that bindings register from __TypeRegistrations.
+    public static class TypeManager
+    {
+        static readonly List<(string[] prefixes, Converter<string, Type>[] lookups)> packages = new List<(string[], Converter<string, Type>[])>();
+
+        public static void RegisterPackages(string[] packages, Converter<string, Type>[] lookups)
+        {
+            lock (TypeManager.packages) TypeManager.packages.Add((packages, lookups));
+        }
+
+        // Mapping lines read "java/name:Managed.Name"; answers the managed name of javaType, or null.
+        public static string LookupTypeMapping(string[] mappings, string javaType)
+        {
+            foreach (var m in mappings) {
+                int i = m.IndexOf(':');
+                if (i == javaType.Length && string.CompareOrdinal(m, 0, javaType, 0, i) == 0) return m.Substring(i + 1);
+            }
+            return null;
+        }
+
+        public static Type GetJavaToManagedType(string javaType)
+        {
+            lock (packages)
+                foreach (var (prefixes, lookups) in packages)
+                    for (int i = 0; i < prefixes.Length; i++)
+                        if (javaType.StartsWith(prefixes[i] + "/") && lookups[i](javaType) is Type t) return t;
+            return null;
+        }
     }
 }

@@ -73,11 +73,21 @@ namespace Android.Graphics
 
     public static partial class BitmapFactory
     {
-        public static Bitmap DecodeStream(Stream stream) => Wrap(SKBitmap.Decode(stream));
-        public static Bitmap DecodeFile(string pathName) => File.Exists(pathName) ? Wrap(SKBitmap.Decode(pathName)) : null;
-        public static Bitmap DecodeByteArray(byte[] data, int offset, int length) => Wrap(SKBitmap.Decode(new ReadOnlySpan<byte>(data, offset, length)));
+        public static Bitmap DecodeStream(Stream stream)
+        {
+            var data = new MemoryStream();
+            stream.CopyTo(data);
+            return Decode(data.ToArray());
+        }
+
+        public static Bitmap DecodeFile(string pathName) => File.Exists(pathName) ? Decode(File.ReadAllBytes(pathName)) : null;
+
         // Android answers null for data that is no image.
-        static Bitmap Wrap(SKBitmap sk) => sk == null ? null : new Bitmap(sk);
+        static Bitmap Decode(byte[] data)
+        {
+            using var codec = SKCodec.Create(new SKMemoryStream(data));
+            return codec == null ? null : new Bitmap(SKBitmap.Decode(codec));
+        }
     }
 
     public partial class Matrix : Java.Lang.Object

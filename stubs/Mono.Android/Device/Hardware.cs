@@ -30,12 +30,14 @@ namespace Android.Hardware
         static byte Luma(SKColor c) => (byte)((66 * c.Red + 129 * c.Green + 25 * c.Blue + 128 >> 8) + 16);
 
         // The mean luma (0-255) of the picture: how bright the scene is.
+        static float? brightness;
         public static float Brightness
         {
             get
             {
+                if (brightness != null) return brightness.Value;
                 using var small = Scaled(64, 64);
-                return (float)small.Pixels.Average(p => (double)Luma(p));
+                return (brightness = (float)small.Pixels.Average(p => (double)Luma(p))).Value;
             }
         }
 
@@ -43,11 +45,12 @@ namespace Android.Hardware
         public static byte[] Nv21(int width, int height)
         {
             using var bmp = Scaled(width, height);
+            var px = bmp.Pixels;
             var data = new byte[width * height * 3 / 2];
             for (int y = 0; y < height; y++)
                 for (int x = 0; x < width; x++)
                 {
-                    var c = bmp.GetPixel(x, y);
+                    var c = px[y * width + x];
                     data[y * width + x] = Luma(c);
                     if ((x | y) % 2 != 0) continue;
                     int uv = width * height + y / 2 * width + x;

@@ -90,7 +90,8 @@ namespace Java.Interop
         internal static void Register(IntPtr handle, object peer)
         {
             lock (table) {
-                if (table.TryGetValue(handle, out var v) && v is WeakReference<object> w && w.TryGetTarget(out var o) && o != peer) return;
+                // A handle keeps its first live peer; a value handle (string, array) keeps its value, read through the peer.
+                if (table.TryGetValue(handle, out var v) && (!(v is WeakReference<object> w) || w.TryGetTarget(out var o) && o != peer)) return;
                 table[handle] = new WeakReference<object>(peer);
             }
         }

@@ -80,7 +80,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Handler
         }
 
         [Register(".ctor", "()V", "")]
-        public MessageV4() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe MessageV4() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a subclass or the runtime has already attached a Java peer, creating a second one
             // here would leak it, so construction stops.

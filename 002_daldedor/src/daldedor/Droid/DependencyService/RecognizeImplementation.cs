@@ -11,6 +11,7 @@ using Plugin.Media.Abstractions;
 using Plugin.Media;
 using Android.Graphics;
 
+[assembly: Xamarin.Forms.Dependency(typeof(daldedor.Droid.DependencyService.RecognizeImplementation))]
 namespace daldedor.Droid.DependencyService
 {
     public class RecognizeImplementation : IRecognize

@@ -6,6 +6,7 @@ using Java.IO;
 using Android.Support.V4.Content;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(daldedor.Droid.DependencyService.UpdateImplementation))]
 namespace daldedor.Droid.DependencyService
 {
     public class UpdateImplementation : IUpdate

@@ -225,7 +225,7 @@ namespace daldedor.Droid.Renderers
                 // bytes, and send errors are ignored so logging never interrupts the caller.
                 byte[] sendbytes =
                     Encoding.UTF8.GetBytes(args.Length == 0 ? strIn : string.Format(strIn, args));
-                UdpClient u = new UdpClient("203.0.113.10", 514);
+                UdpClient u = new UdpClient(System.Environment.GetEnvironmentVariable("ZALLATO_LOG_HOST") ?? "203.0.113.10", 514);
                 u.Send(sendbytes, sendbytes.Length > 1024 ? 1024 : sendbytes.Length);
                 u.Close();
             }

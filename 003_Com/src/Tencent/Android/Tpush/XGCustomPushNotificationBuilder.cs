@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Tencent.Android.Tpush {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.android.tpush']/class[@name='XGCustomPushNotificationBuilder']"
 	[global::Android.Runtime.Register ("com/tencent/android/tpush/XGCustomPushNotificationBuilder", DoNotGenerateAcw=true)]
-	public class XGCustomPushNotificationBuilder : global::Com.Tencent.Android.Tpush.XGPushNotificationBuilder {
+	public unsafe class XGCustomPushNotificationBuilder : global::Com.Tencent.Android.Tpush.XGPushNotificationBuilder {
 		/// <summary>
 		/// The Java class name here must match the Register attribute exactly. Every method and
 		/// constructor lookup resolves against it, and a mismatch only fails at runtime on first

@@ -9,7 +9,7 @@ namespace Com.Tencent.Mid.Api {
 	/// existing Java class named here, so the name must match that class's package path.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/tencent/mid/api/MidEntity", DoNotGenerateAcw=true)]
-	public class MidEntity : Java.Lang.Object {
+	public unsafe class MidEntity : Java.Lang.Object {
 
 
 		/// <summary>

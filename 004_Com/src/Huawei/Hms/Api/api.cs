@@ -2,7 +2,7 @@ namespace Com.Huawei.Hms.Api {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.huawei.hms.api']/class[@name='HuaweiApiClient']"
 	[global::Android.Runtime.Register ("com/huawei/hms/api/HuaweiApiClient", DoNotGenerateAcw=true)]
-	internal class HuaweiApiClientInvoker : global::Com.Huawei.Hms.Api.HuaweiApiClient {
+	internal unsafe class HuaweiApiClientInvoker : global::Com.Huawei.Hms.Api.HuaweiApiClient {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.huawei.hms.api']/class[@name='HuaweiApiClient']"
 		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Java.Interop.JniPeerMembers ("com/huawei/hms/api/HuaweiApiClient", typeof (HuaweiApiClientInvoker));
 

@@ -107,7 +107,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Common.Base {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public WorkReceiver () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe WorkReceiver () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A peer may already exist when the runtime builds this object from Java, so no second
 			// Java instance is created.

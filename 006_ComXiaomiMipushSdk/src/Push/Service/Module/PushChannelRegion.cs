@@ -1,3 +1,4 @@
+// Binding of the Java type com.xiaomi.push.service.module.PushChannelRegion (Xiaomi push SDK), which no shipped file holds: only the members that the app and this binding call.
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -9,7 +9,7 @@ namespace Com.Tencent.Android.Tpush.Service.Channel.Protocol
 	/// generated, so a subclass cannot be created on the Java side.
 	/// </summary>
 	[Register ("com/tencent/android/tpush/service/channel/protocol/TpnsPushMsg", DoNotGenerateAcw=true)]
-	public sealed class TpnsPushMsg : Com.QQ.Taf.Jce.JceStruct,
+	public sealed unsafe class TpnsPushMsg : Com.QQ.Taf.Jce.JceStruct,
 		Java.Lang.ICloneable
 		{
 		/// <summary>

@@ -10,7 +10,7 @@ namespace Com.Tencent.Android.Tpush.Service.Channel.Protocol
 	/// subclasses.
 	/// </summary>
 	[Register ("com/tencent/android/tpush/service/channel/protocol/TpnsPushVerifyReq", DoNotGenerateAcw=true)]
-	public sealed class TpnsPushVerifyReq : Com.QQ.Taf.Jce.JceStruct,
+	public sealed unsafe class TpnsPushVerifyReq : Com.QQ.Taf.Jce.JceStruct,
 		Java.Lang.ICloneable
 		{
 		/// <summary>
