@@ -23,6 +23,7 @@ namespace AndroidHost
             UiThread.Run(() =>
             {
                 var apk = typeof(daldedor.Droid.MainApplication).Assembly;
+                Manifest.ListReceivers(apk);
                 var application = (Android.App.Application)Activator.CreateInstance(apk.GetTypes().Single(t => t.IsDefined(typeof(ApplicationAttribute))),
                     BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { IntPtr.Zero, JniHandleOwnership.DoNotTransfer }, null);
                 application.OnCreate();

@@ -65,8 +65,6 @@ namespace Com.Tencent.MM.Opensdk.Modelmsg
 
     public class WXWebpageObject : IMediaObject
     {
-        public WXWebpageObject() { }
-        public WXWebpageObject(string url) { WebpageUrl = url; }
         public string WebpageUrl { get; set; }
     }
 
@@ -84,7 +82,7 @@ namespace Com.Tencent.MM.Opensdk.Modelmsg
     {
         public class Req : BaseReq
         {
-            public const int WXSceneSession = 0, WXSceneTimeline = 1, WXSceneFavorite = 2;
+            public const int WXSceneSession = 0, WXSceneTimeline = 1;
             public WXMediaMessage Message { get; set; }
             public int Scene { get; set; }
             public override int Type => ConstantsAPI.CommandSendmessageToWx;
@@ -108,10 +106,8 @@ namespace Com.Tencent.MM.Opensdk.Openapi
     public interface IWXAPI
     {
         bool RegisterApp(string appId);
-        bool IsWXAppInstalled { get; }
         bool SendReq(BaseReq req);
         bool HandleIntent(Intent intent, IWXAPIEventHandler handler);
-        void Detach();
     }
 
     public static class WXAPIFactory
@@ -133,8 +129,6 @@ namespace Com.Tencent.MM.Opensdk.Openapi
         public WXApi(Context context, string appId) { this.context = context; this.appId = appId; }
 
         public bool RegisterApp(string appId) { this.appId = appId; return true; }
-        public bool IsWXAppInstalled => true;
-        public void Detach() { }
 
         public bool SendReq(BaseReq req)
         {

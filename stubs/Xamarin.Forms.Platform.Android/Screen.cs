@@ -70,7 +70,11 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         // The page's roots on the screen: its title view (in the bar) and the page.
-        static IEnumerable<Element> Roots(Page page) => new Element[] { NavigationPage.GetTitleView(page), page }.Where(e => e != null);
+        static IEnumerable<Element> Roots(Page page)
+        {
+            Show(page);
+            return new Element[] { NavigationPage.GetTitleView(page), page }.Where(e => e != null);
+        }
 
         // Visits the visible elements in order; visit returns false to skip an element's children.
         static void Walk(Element element, Func<Element, bool> visit)
@@ -164,7 +168,10 @@ namespace Xamarin.Forms.Platform.Android
                 case Page _: return null;
             }
             var text = Text(e);
-            return string.IsNullOrWhiteSpace(text) ? null : text.Trim();
+            if (text == null) return null;
+            // An icon font's glyph (Unicode's private use area) has no text to show: the element shows as its name, if it has one.
+            text = new string(text.Where(c => c < '\uE000' || c > '\uF8FF').ToArray()).Trim();
+            return text.Length > 0 ? text : name.Length > 0 ? name.Trim() : null;
         }
 
         static List<string> Lines(Element root)
@@ -231,7 +238,7 @@ namespace Xamarin.Forms.Platform.Android
                 if (e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList() is var taps && taps.Count > 0)
                 {
                     if (!view.IsEnabled) return "disabled: " + words;
-                    foreach (var tap in taps) tap.SendTapped(view);
+                    Console.Error.WriteLine("[tap] " + view.GetType() + " " + taps.Count); foreach (var tap in taps) tap.SendTapped(view);
                     return null;
                 }
             return "not tappable: " + words;

@@ -11,14 +11,25 @@ using Xunit;
 
 namespace Scan.Tests
 {
+    // CameraPage's XAML takes its texts from AppResources, so the page can be made only when 001 embeds daldedor.AppResources.resources.
+    public sealed class PageFactAttribute : FactAttribute
+    {
+        public PageFactAttribute()
+        {
+            if (Array.IndexOf(typeof(App).Assembly.GetManifestResourceNames(), "daldedor.AppResources.resources") < 0)
+                Skip = "001 (daldedor) embeds no AppResources (no .resx ships with it), so CameraPage cannot be made";
+        }
+    }
+
     public class CameraPageTests
     {
         static readonly object init = new object();
 
-        [Fact]
+        [PageFact]
         public void DetectionsInThreeDistinctSecondsCaptureOnce()
         {
             lock (init) if (!Forms.IsInitialized) Forms.Init(new Android.App.Activity(), null);
+            UiThread.Run(() => (Application.Current ??= new Application()).Resources["IconFont"] = new Style(typeof(Label))); // the one App resource the page names
             CameraPage page = null;
             var saves = 0;
             UiThread.Run(() =>

@@ -9,13 +9,13 @@ namespace Android.Runtime
 {
     public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
 
-    public interface IJavaObject : IDisposable
+    public partial interface IJavaObject : IDisposable
     {
         IntPtr Handle { get; }
     }
 
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Enum | AttributeTargets.Struct, AllowMultiple = false)]
-    public sealed class RegisterAttribute : Attribute
+    public sealed partial class RegisterAttribute : Attribute
     {
         public RegisterAttribute(string name) { Name = name; }
         public RegisterAttribute(string name, string signature, string connector) : this(name) { Signature = signature; Connector = connector; }
@@ -27,19 +27,19 @@ namespace Android.Runtime
     }
 
     [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
-    public sealed class GeneratedEnumAttribute : Attribute { }
+    public sealed partial class GeneratedEnumAttribute : Attribute { }
 
     [AttributeUsage(AttributeTargets.All)]
-    public sealed class PreserveAttribute : Attribute { public bool AllMembers; public bool Conditional; }
+    public sealed partial class PreserveAttribute : Attribute { public bool AllMembers; public bool Conditional; }
 
-    public static class Extensions
+    public static partial class Extensions
     {
         public static T JavaCast<T>(this IJavaObject instance) where T : class, IJavaObject
             => instance == null ? null : instance as T ?? (T)JniHeap.GetPeer(instance.Handle, typeof(T));
     }
 
     // JNI entry points: values live in JniHeap, so NewString/GetString and NewArray/GetArray round-trip; Java calls answer defaults.
-    public static class JNIEnv
+    public static partial class JNIEnv
     {
         public static IntPtr Handle => IntPtr.Zero;
         public static IntPtr NewString(string text) => JniHeap.NewValue(text);
@@ -107,7 +107,7 @@ namespace Android.Runtime
         public static unsafe void FinishCreateInstance(IntPtr instance, IntPtr klass, IntPtr ctor, JValue* args) { }
     }
 
-    public struct JValue
+    public partial struct JValue
     {
         readonly JniArgumentValue value;
         public JValue(IntPtr v) { value = new JniArgumentValue(v); }
@@ -117,18 +117,18 @@ namespace Android.Runtime
         public JValue(IJavaObject v) { value = new JniArgumentValue(v == null ? IntPtr.Zero : v.Handle); }
     }
 
-    public static class JNINativeWrapper
+    public static partial class JNINativeWrapper
     {
         public static Delegate CreateDelegate(Delegate dlg) => dlg;
     }
 
-    public class XAPeerMembers : JniPeerMembers
+    public partial class XAPeerMembers : JniPeerMembers
     {
         public XAPeerMembers(string jniPeerTypeName, Type managedPeerType, bool isInterface = false) : base(jniPeerTypeName, managedPeerType, isInterface) { }
     }
 
     // Once per process: runs the static UpdateIdValues() of each loaded Resource class that has one (library ids fixed up by the app).
-    public static class ResourceIdManager
+    public static partial class ResourceIdManager
     {
         static int updated;
         public static void UpdateIdValues()
@@ -146,7 +146,7 @@ namespace Android.Runtime
         }
     }
 
-    public static class CharSequence
+    public static partial class CharSequence
     {
         public static IntPtr ToLocalJniHandle(Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : value is Java.Lang.Object o ? o.Handle : JNIEnv.NewString(value.ToString());
         public static IntPtr ToLocalJniHandle(string value) => JNIEnv.NewString(value);
@@ -157,7 +157,7 @@ namespace Android.Runtime
 
     // java.util.List: a Java object whose elements are kept in this peer.
     [Register("java/util/ArrayList", DoNotGenerateAcw = true)]
-    public class JavaList : Java.Lang.Object, IList
+    public partial class JavaList : Java.Lang.Object, IList
     {
         protected readonly List<object> items = new List<object>();
         public JavaList() { }
@@ -183,7 +183,7 @@ namespace Android.Runtime
     }
 
     [Register("java/util/ArrayList", DoNotGenerateAcw = true)]
-    public class JavaList<T> : JavaList, IList<T>
+    public partial class JavaList<T> : JavaList, IList<T>
     {
         public JavaList() { }
         public JavaList(IEnumerable<T> items) : base(items) { }
@@ -202,7 +202,7 @@ namespace Android.Runtime
 
     // java.util.Map: a Java object whose entries are kept in this peer.
     [Register("java/util/HashMap", DoNotGenerateAcw = true)]
-    public class JavaDictionary<K, V> : Java.Lang.Object, IDictionary<K, V>
+    public partial class JavaDictionary<K, V> : Java.Lang.Object, IDictionary<K, V>
     {
         readonly Dictionary<K, V> map = new Dictionary<K, V>();
         public JavaDictionary() { }
@@ -229,7 +229,7 @@ namespace Android.Runtime
     }
 
     // A Java array seen as a managed list; its elements are the JniHeap array's.
-    public class JavaArray<T> : Java.Lang.Object, IList<T>
+    public partial class JavaArray<T> : Java.Lang.Object, IList<T>
     {
         readonly T[] items;
         public JavaArray(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { items = JNIEnv.GetArray<T>(handle) ?? new T[0]; }
@@ -254,7 +254,7 @@ namespace Android.Runtime
 namespace Java.Interop
 {
     // Java package name -> managed type lookups that bindings register from __TypeRegistrations.
-    public static class TypeManager
+    public static partial class TypeManager
     {
         static readonly List<(string[] prefixes, Converter<string, Type>[] lookups)> packages = new List<(string[], Converter<string, Type>[])>();
 

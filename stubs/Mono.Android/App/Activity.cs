@@ -34,8 +34,6 @@ namespace Android.App
         public bool Debuggable { get; set; }
     }
 
-    public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
-
     [Register("android/app/Application", DoNotGenerateAcw = true)]
     public partial class Application : ContextWrapper
     {
@@ -48,7 +46,6 @@ namespace Android.App
         public static Context Context => current;
         public override Context ApplicationContext => this;
         public virtual void OnCreate() { }
-        public virtual void OnTerminate() { }
     }
 
     [Register("android/app/Activity", DoNotGenerateAcw = true)]
@@ -58,10 +55,6 @@ namespace Android.App
 
         static readonly List<Activity> stack = new List<Activity>();
         State state;
-        Activity caller;
-        int requestCode = -1;
-        Result resultCode = Result.Canceled;
-        Intent resultData;
 
         public Activity() { }
         protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
@@ -71,8 +64,7 @@ namespace Android.App
         // The started activities, bottom first; the last one is on the screen.
         public static IReadOnlyList<Activity> Stack { get { lock (stack) return stack.ToArray(); } }
         public static Activity Current { get { lock (stack) return stack.LastOrDefault(); } }
-        // Raised after an activity's OnCreate/OnStart/OnResume ran, and after one finished (OnDestroy ran).
-        public static event Action<Activity> Started;
+        // Raised after an activity finished (OnDestroy ran).
         public static event Action<Activity> Finished;
         // Raised when the last activity finished: the app has no screen left and the host should exit.
         public static event Action AllFinished;
@@ -85,7 +77,7 @@ namespace Android.App
             if (context != null) context.Post(_ => work(), null); else work();
         };
 
-        internal static void Launch(Context from, Intent intent, int requestCode)
+        internal static void Launch(Context from, Intent intent)
         {
             var type = intent?.ResolveActivityType();
             if (type == null)
@@ -93,22 +85,18 @@ namespace Android.App
                 if (IntentStarted != null) IntentStarted(from, intent); else Console.WriteLine("[intent] " + intent);
                 return;
             }
-            var caller = from as Activity;
-            Dispatch(() => Create(type, intent, caller, requestCode));
+            Dispatch(() => Create(type, intent));
         }
 
-        static void Create(Type type, Intent intent, Activity caller, int requestCode)
+        static void Create(Type type, Intent intent)
         {
             var previous = Current;
             var activity = (Activity)Activator.CreateInstance(type);
             activity.Intent = intent;
-            activity.caller = caller;
-            activity.requestCode = requestCode;
             previous?.MoveTo(State.Paused);
             lock (stack) stack.Add(activity);
             activity.MoveTo(State.Resumed);
             if (activity.state == State.Destroyed) return;
-            if (!activity.isFinishing) Started?.Invoke(activity);
             if (previous != null && previous.state != State.Destroyed)
             {
                 previous.MoveTo(State.Stopped);
@@ -140,11 +128,7 @@ namespace Android.App
             Activity below;
             lock (stack) { stack.Remove(activity); below = stack.LastOrDefault(); }
             if (onTop) activity.MoveTo(State.Paused);
-            if (onTop && below != null)
-            {
-                if (activity.requestCode >= 0 && activity.caller == below) below.OnActivityResult(activity.requestCode, activity.resultCode, activity.resultData);
-                below.MoveTo(State.Resumed);
-            }
+            if (onTop) below?.MoveTo(State.Resumed);
             activity.MoveTo(State.Destroyed);
             Finished?.Invoke(activity);
             bool empty;
@@ -159,8 +143,6 @@ namespace Android.App
 
         public virtual Intent Intent { get; set; }
         public bool IsFinishing => isFinishing;
-        public bool IsDestroyed => state == State.Destroyed;
-        public Application Application => ApplicationContext as Application;
         public virtual Window Window => window ??= new Window();
         public virtual IWindowManager WindowManager => Android.Views.WindowManager.Default;
 
@@ -171,7 +153,6 @@ namespace Android.App
         protected virtual void OnPause() { }
         protected virtual void OnStop() { }
         protected virtual void OnDestroy() { }
-        protected virtual void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data) { }
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults) { }
         // Back closes the activity, as on a phone.
         public virtual void OnBackPressed() => Finish();
@@ -183,11 +164,8 @@ namespace Android.App
             Dispatch(() => Destroy(this));
         }
 
-        public void SetResult([GeneratedEnum] Result resultCode) => SetResult(resultCode, null);
-        public void SetResult([GeneratedEnum] Result resultCode, Intent data) { this.resultCode = resultCode; resultData = data; }
-
-        public virtual void StartActivityForResult(Intent intent, int requestCode) => Launch(this, intent, requestCode);
-        public virtual void StartActivityForResult(Type type, int requestCode) => StartActivityForResult(new Intent(this, type), requestCode);
+        // No activity of the app answers with a result, so the request code is not kept.
+        public virtual void StartActivityForResult(Intent intent, int requestCode) => Launch(this, intent);
     }
 }
 

@@ -13,7 +13,6 @@ namespace Android.Content
     public partial class Context
     {
         public const string SensorService = "sensor";
-        public const string WindowService = "window";
 
         public virtual Context ApplicationContext => Application.Context ?? this;
         // The package name of the app's manifest (no manifest is built here).
@@ -21,7 +20,7 @@ namespace Android.Content
         public virtual string PackageName => ManifestPackageName;
         public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
 
-        public virtual void StartActivity(Intent intent) => Activity.Launch(this, intent, -1);
+        public virtual void StartActivity(Intent intent) => Activity.Launch(this, intent);
         public void StartActivity(Type type) => StartActivity(new Intent(this, type));
 
         // The app's folder on external storage (made when asked for, as Android does).
@@ -36,7 +35,6 @@ namespace Android.Content
         static readonly Dictionary<string, string> serviceTypes = new Dictionary<string, string>
         {
             [SensorService] = "Android.Hardware.SensorManager",
-            [WindowService] = "Android.Views.WindowManager",
         };
         static readonly Dictionary<string, Java.Lang.Object> services = new Dictionary<string, Java.Lang.Object>();
 
@@ -65,7 +63,6 @@ namespace Android.Content
         public const string ActionView = "android.intent.action.VIEW";
         public const string ActionSend = "android.intent.action.SEND";
         public const string ActionChooser = "android.intent.action.CHOOSER";
-        public const string ActionInstallPackage = "android.intent.action.INSTALL_PACKAGE";
         public const string ExtraStream = "android.intent.extra.STREAM";
         public const string ExtraIntent = "android.intent.extra.INTENT";
         public const string ExtraTitle = "android.intent.extra.TITLE";
@@ -94,13 +91,10 @@ namespace Android.Content
 
         public Intent PutExtra(string name, string value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, int value) { extras[name] = value; return this; }
-        public Intent PutExtra(string name, bool value) { extras[name] = value; return this; }
         public Intent PutExtra(string name, IParcelable value) { extras[name] = value; return this; }
         public bool HasExtra(string name) => extras.ContainsKey(name);
         public string GetStringExtra(string name) => extras.TryGetValue(name, out var v) ? v as string : null;
         public int GetIntExtra(string name, int defaultValue) => extras.TryGetValue(name, out var v) && v is int i ? i : defaultValue;
-        public bool GetBooleanExtra(string name, bool defaultValue) => extras.TryGetValue(name, out var v) && v is bool b ? b : defaultValue;
-        public IReadOnlyDictionary<string, object> ExtrasMap => extras;
 
         public static Intent CreateChooser(Intent target, string title)
         {

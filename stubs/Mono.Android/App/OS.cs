@@ -9,28 +9,24 @@ namespace Android.OS
     public static partial class Build
     {
         public static readonly string Manufacturer = System.Environment.GetEnvironmentVariable("ZALLATO_MANUFACTURER") ?? "unknown";
-        public static readonly string Model = "unknown";
 
         public static partial class VERSION
         {
             public static BuildVersionCodes SdkInt => BuildVersionCodes.P;
-            public static string Release => "9";
         }
     }
 
     public static partial class Environment
     {
         public const string DirectoryDownloads = "Download";
-        public const string DirectoryPictures = "Pictures";
-        public const string DirectoryDcim = "DCIM";
 
-        // The phone's shared storage, with its standard folders made.
+        // The phone's shared storage, with its Download folder made.
         public static Java.IO.File ExternalStorageDirectory
         {
             get
             {
                 var root = Path.Combine(Path.GetTempPath(), "zallato-android", "sdcard");
-                foreach (var folder in new[] { DirectoryDownloads, DirectoryPictures, DirectoryDcim }) Directory.CreateDirectory(Path.Combine(root, folder));
+                Directory.CreateDirectory(Path.Combine(root, DirectoryDownloads));
                 return new Java.IO.File(root);
             }
         }
@@ -47,8 +43,6 @@ namespace Android.Util
         public int WidthPixels { get; set; } = 1080;
         public int HeightPixels { get; set; } = 1920;
         public float Density { get; set; } = 3f;
-        public float ScaledDensity { get; set; } = 3f;
-        public int DensityDpi { get; set; } = 480;
     }
 
     public partial class Size : Java.Lang.Object
@@ -71,10 +65,24 @@ namespace Java.IO
         public File(string pathname) { path = pathname; }
         public File(File parent, string child) : this(System.IO.Path.Combine(parent.path, child)) { }
 
-        public string Path => path;
         public string AbsolutePath => System.IO.Path.GetFullPath(path);
-        public string Name => System.IO.Path.GetFileName(path);
-        public bool Exists() => System.IO.File.Exists(path) || Directory.Exists(path);
         public override string ToString() => path;
+    }
+}
+
+// Android.Provider and Android.Media: CameraPreviewRenderer names these namespaces in its using directives and calls nothing in them.
+namespace Android.Provider
+{
+    public static partial class Settings
+    {
+        public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
+    }
+}
+
+namespace Android.Media
+{
+    public partial class ExifInterface : Java.Lang.Object
+    {
+        public const string TagOrientation = "Orientation";
     }
 }

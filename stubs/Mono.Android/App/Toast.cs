@@ -8,7 +8,7 @@ namespace Android.Widget
 
     public partial class Toast : Java.Lang.Object
     {
-        // Raised when a toast is shown or cancelled; the screen shows the ones whose IsShowing is true.
+        // Raised when a toast is shown, and when one is cancelled (the screen takes it away).
         public static event Action<Toast> Shown;
         public static event Action<Toast> Cancelled;
 
@@ -17,20 +17,20 @@ namespace Android.Widget
         public Context Context { get; }
         public string Text { get; set; }
         public ToastLength Duration { get; set; }
-        public bool IsShowing { get; private set; }
+        bool showing;
 
         public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(context) { Text = text, Duration = duration };
 
         public virtual void Show()
         {
-            IsShowing = true;
+            showing = true;
             if (Shown != null) Shown(this); else Console.WriteLine("[toast] " + Text);
         }
 
         public virtual void Cancel()
         {
-            if (!IsShowing) return;
-            IsShowing = false;
+            if (!showing) return;
+            showing = false;
             Cancelled?.Invoke(this);
         }
     }

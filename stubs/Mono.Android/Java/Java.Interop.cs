@@ -7,7 +7,7 @@ using Android.Runtime;
 
 namespace Java.Interop
 {
-    public interface IJavaPeerable : IDisposable
+    public partial interface IJavaPeerable : IDisposable
     {
         JniObjectReference PeerReference { get; }
         JniPeerMembers JniPeerMembers { get; }
@@ -19,7 +19,7 @@ namespace Java.Interop
 
     public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
 
-    public struct JniObjectReference
+    public partial struct JniObjectReference
     {
         public JniObjectReference(IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local) { Handle = handle; Type = type; }
         public IntPtr Handle { get; }
@@ -28,7 +28,7 @@ namespace Java.Interop
     }
 
     // One JNI argument: a primitive kept in its 64 bits, or an object reference as its handle.
-    public struct JniArgumentValue
+    public partial struct JniArgumentValue
     {
         public readonly long Bits;
         public readonly double Double;
@@ -45,7 +45,7 @@ namespace Java.Interop
         public JniArgumentValue(IJavaPeerable value) : this(value == null ? IntPtr.Zero : value.PeerReference.Handle) { }
     }
 
-    public sealed class JniType
+    public sealed partial class JniType
     {
         public JniType(string name) { Name = name; PeerReference = new JniObjectReference(JniHeap.ClassHandle(name), JniObjectReferenceType.Global); }
         public string Name { get; }
@@ -53,7 +53,7 @@ namespace Java.Interop
     }
 
     // The "Java heap": every handle is a number from one counter; it maps to a managed peer (held weakly) or to a value (string, array) made by JNIEnv.
-    public static class JniHeap
+    public static partial class JniHeap
     {
         static long next = 0x1000;
         static readonly Dictionary<IntPtr, object> table = new Dictionary<IntPtr, object>();
@@ -129,10 +129,10 @@ namespace Java.Interop
                 new object[] { handle, JniHandleOwnership.DoNotTransfer }, null);
         }
 
-        internal sealed class JavaClassName { public JavaClassName(string n) { Name = n; } public string Name; }
+        internal sealed partial class JavaClassName { public JavaClassName(string n) { Name = n; } public string Name; }
     }
 
-    public class JniPeerMembers
+    public partial class JniPeerMembers
     {
         public JniPeerMembers(string jniPeerTypeName, Type managedPeerType, bool isInterface = false)
         {
@@ -153,7 +153,7 @@ namespace Java.Interop
         public JniStaticFields StaticFields { get; }
 
         // Java methods: nothing runs on the Java side, so each call answers its return type's default.
-        public sealed unsafe class JniInstanceMethods
+        public sealed unsafe partial class JniInstanceMethods
         {
             readonly JniPeerMembers members;
             internal JniInstanceMethods(JniPeerMembers members) { this.members = members; }
@@ -185,7 +185,7 @@ namespace Java.Interop
             public JniObjectReference InvokeNonvirtualObjectMethod(string id, IJavaPeerable self, JniArgumentValue* args) => default;
         }
 
-        public sealed unsafe class JniStaticMethods
+        public sealed unsafe partial class JniStaticMethods
         {
             public void InvokeVoidMethod(string id, JniArgumentValue* args) { }
             public bool InvokeBooleanMethod(string id, JniArgumentValue* args) => false;
@@ -199,7 +199,7 @@ namespace Java.Interop
         }
 
         // Java fields: no Java object holds them, so a read answers the default and a write goes nowhere.
-        public sealed class JniInstanceFields
+        public sealed partial class JniInstanceFields
         {
             public bool GetBooleanValue(string id, IJavaPeerable self) => false;
             public sbyte GetSByteValue(string id, IJavaPeerable self) => 0;
@@ -212,7 +212,7 @@ namespace Java.Interop
             public void SetValue<T>(string id, IJavaPeerable self, T value) { }
         }
 
-        public sealed class JniStaticFields
+        public sealed partial class JniStaticFields
         {
             public bool GetBooleanValue(string id) => false;
             public sbyte GetSByteValue(string id) => 0;
@@ -229,7 +229,7 @@ namespace Java.Interop
 
 namespace Java.Interop.Tools.TypeNameMappings
 {
-    public static class JavaNativeTypeManager
+    public static partial class JavaNativeTypeManager
     {
         public static string ToJniName(Type type) => type.GetCustomAttribute<RegisterAttribute>(false)?.Name ?? type.FullName.Replace('.', '/');
     }

@@ -61,10 +61,5 @@ namespace Java.Lang
         public override bool Equals(object obj) => ReferenceEquals(this, obj) || (obj is Object o && o.handle != IntPtr.Zero && o.handle == handle);
         public override int GetHashCode() => handle != IntPtr.Zero ? handle.GetHashCode() : base.GetHashCode();
 
-        public static implicit operator Object(string value) => value == null ? null : new String(value);
-        public static implicit operator Object(int value) => new Integer(value);
-        public static implicit operator Object(long value) => new Long(value);
-        public static implicit operator Object(bool value) => new Boolean(value);
-        public static explicit operator string(Object value) => value?.ToString();
     }
 }

@@ -186,7 +186,7 @@ namespace Java.Nio
 namespace Java.Interop
 {
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
-    public sealed class JavaTypeParameters : Attribute
+    public sealed partial class JavaTypeParameters : Attribute
     {
         public JavaTypeParameters(string[] typeParameters) { TypeParameters = typeParameters; }
         public string[] TypeParameters { get; }

@@ -11,7 +11,7 @@ using Android.OS;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
-using DataAccess;
+using static daldedor.DataAccess;
 using daldedor.Renderers;
 using Acr.UserDialogs;
 using Android.App;
