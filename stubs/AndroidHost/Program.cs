@@ -17,6 +17,14 @@ namespace AndroidHost
         {
             Console.OutputEncoding = Encoding.UTF8;
             Console.InputEncoding = Encoding.UTF8;
+            return Run(Console.In);
+        }
+
+        // The phone from the start, its touch read from input (standard input, or a test's own lines).
+        public static int Run(System.IO.TextReader input)
+        {
+            // The phone's private files folder (Personal/MyDocuments) always exists.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.DoNotVerify));
             var end = new ManualResetEventSlim();
             Activity.AllFinished += end.Set;
             UiThread.Start();
@@ -31,7 +39,7 @@ namespace AndroidHost
                 application.StartActivity(new Intent(application, launcher) { Action = Intent.ActionMain }.AddFlags(ActivityFlags.NewTask));
             });
             // At the end of input the user leaves the app: the activity pauses (App.OnSleep) and the process ends.
-            Screen.ReadCommands(Console.In, () => { UiThread.Run(Activity.PauseCurrent); end.Set(); });
+            Screen.ReadCommands(input, () => { UiThread.Run(Activity.PauseCurrent); end.Set(); });
             end.Wait();
             UiThread.Run(() => Screen.Refresh(false));
             return 0;

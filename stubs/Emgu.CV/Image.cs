@@ -11,11 +11,10 @@ namespace Emgu.CV
     public interface IOutputArray : IInputArray { }
     public interface IInputOutputArray : IOutputArray { }
 
-    public class Mat : IInputOutputArray, IDisposable
+    public class Mat : IInputOutputArray
     {
         internal readonly OpenCvSharp.Mat Cv;
         internal Mat(OpenCvSharp.Mat m) { Cv = m; }
-        public void Dispose() => Cv.Dispose();
     }
 
     public class Image<TColor, TDepth> : IInputOutputArray, IDisposable where TColor : struct, IColor where TDepth : new()
@@ -28,7 +27,7 @@ namespace Emgu.CV
 
         public TDepth[,,] Data { get; private set; }
 
-        public Image(int width, int height)
+        internal Image(int width, int height)
         {
             if (typeof(TDepth) != typeof(byte)) throw new NotSupportedException("only 8-bit images");
             Data = new TDepth[height, width, N];

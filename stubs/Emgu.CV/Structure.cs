@@ -47,15 +47,13 @@ namespace Emgu.CV.Structure
 
     public struct RotatedRect
     {
-        public PointF Center;
-        public SizeF Size;
-        public float Angle;
-        internal RotatedRect(OpenCvSharp.RotatedRect r) { Center = new PointF(r.Center.X, r.Center.Y); Size = new SizeF(r.Size.Width, r.Size.Height); Angle = r.Angle; }
+        readonly OpenCvSharp.RotatedRect cv;
+        internal RotatedRect(OpenCvSharp.RotatedRect r) { cv = r; }
 
         // The upright rectangle that holds the rotated one.
         public Rectangle MinAreaRect()
         {
-            var b = new OpenCvSharp.RotatedRect(new OpenCvSharp.Point2f(Center.X, Center.Y), new OpenCvSharp.Size2f(Size.Width, Size.Height), Angle).BoundingRect();
+            var b = cv.BoundingRect();
             return new Rectangle(b.X, b.Y, b.Width, b.Height);
         }
     }

@@ -28,6 +28,7 @@ namespace Xamarin.Forms.Platform.Android
         static Screen()
         {
             AndroidToast.Shown += toast => UiThread.Post(() => Notice("toast: " + toast.Text, toast.Duration == global::Android.Widget.ToastLength.Long ? 3500 : 2000));
+            AndroidToast.Cancelled += toast => UiThread.Post(() => notices.RemoveAll(n => n.text == "toast: " + toast.Text));
             global::Android.App.Activity.IntentStarted += (from, intent) => UiThread.Post(() => Notice("started: " + intent, 3000));
         }
 
@@ -59,6 +60,9 @@ namespace Xamarin.Forms.Platform.Android
             tabs = null;
             var main = Application.Current?.MainPage;
             var page = main?.Navigation.ModalStack.LastOrDefault() ?? main;
+            // The pages that have a renderer on a phone: the shown ones and those under them in their navigation stack.
+            foreach (var shown in new[] { main, page }.Concat((page as NavigationPage)?.Pages ?? Enumerable.Empty<Page>()))
+                if (shown != null && !shown.IsPlatformEnabled) shown.IsPlatformEnabled = true;
             while (true)
                 switch (page)
                 {
@@ -147,6 +151,7 @@ namespace Xamarin.Forms.Platform.Android
         {
             Label l => l.FormattedText != null ? string.Concat(l.FormattedText.Spans.Select(s => s.Text)) : l.Text,
             Button b => b.Text,
+            Image i => (i.Source as FileImageSource)?.File ?? (i.Source as UriImageSource)?.Uri?.ToString(),
             _ => e.GetType().GetProperty("Text", typeof(string))?.GetValue(e) as string,
         };
 
@@ -165,6 +170,8 @@ namespace Xamarin.Forms.Platform.Android
                 case DatePicker d: return $"date{name} {d.Date:yyyy-MM-dd}";
                 case ActivityIndicator a: return a.IsRunning ? "(loading)" : null;
                 case WebView w: return "web " + WebViewLoader.Status(w);
+                // An image shows when it can be tapped.
+                case Image i: return i.GestureRecognizers.Count > 0 ? "image " + Text(i) + name : null;
                 case Page _: return null;
             }
             var text = Text(e);
@@ -238,7 +245,7 @@ namespace Xamarin.Forms.Platform.Android
                 if (e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList() is var taps && taps.Count > 0)
                 {
                     if (!view.IsEnabled) return "disabled: " + words;
-                    Console.Error.WriteLine("[tap] " + view.GetType() + " " + taps.Count); foreach (var tap in taps) tap.SendTapped(view);
+                    foreach (var tap in taps) tap.SendTapped(view);
                     return null;
                 }
             return "not tappable: " + words;

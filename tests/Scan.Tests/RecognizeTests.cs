@@ -24,7 +24,7 @@ namespace Scan.Tests
 
         static string Probe()
         {
-            try { new Image<Gray, byte>(1, 1).Dispose(); return null; }
+            try { new Image<Gray, byte>(1, 1, new Gray(0)).Dispose(); return null; }
             catch (Exception e) when (e is DllNotFoundException || e is TypeInitializationException || e is BadImageFormatException)
             { return $"OpenCV's native runtime cannot load on {RuntimeInformation.OSDescription} {RuntimeInformation.ProcessArchitecture} (needs linux-x64 and libgtk-3-0): {e.GetBaseException().Message}"; }
         }
@@ -33,7 +33,7 @@ namespace Scan.Tests
     public class RecognizeTests : IDisposable
     {
         readonly HttpListener server = new HttpListener();
-        readonly string dir = Directory.CreateTempSubdirectory("scan-tests").FullName;
+        static readonly string dir = Directory.CreateTempSubdirectory("scan-tests").FullName; // the phone's home: its database and pictures
         JObject model;
         public JObject Uploaded;
 

@@ -20,7 +20,7 @@ namespace Start.Tests
             {
                 var info = new ProcessStartInfo("dotnet", "exec \"" + Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll") + "\"")
                 {
-                    RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false, StandardOutputEncoding = Encoding.UTF8,
+                    RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false, StandardOutputEncoding = Encoding.UTF8, WorkingDirectory = home,
                 };
                 info.Environment["HOME"] = home;
                 info.Environment["ZALLATO_API_URL"] = "http://127.0.0.1:9";

@@ -26,7 +26,6 @@ namespace Android.Graphics
             CompressFormat(SKEncodedImageFormat f) { Format = f; }
             public static readonly CompressFormat Jpeg = new CompressFormat(SKEncodedImageFormat.Jpeg);
             public static readonly CompressFormat Png = new CompressFormat(SKEncodedImageFormat.Png);
-            public static readonly CompressFormat Webp = new CompressFormat(SKEncodedImageFormat.Webp);
         }
 
         public bool Compress(CompressFormat format, int quality, Stream stream)
@@ -80,8 +79,6 @@ namespace Android.Graphics
             return Decode(data.ToArray());
         }
 
-        public static Bitmap DecodeFile(string pathName) => File.Exists(pathName) ? Decode(File.ReadAllBytes(pathName)) : null;
-
         // Android answers null for data that is no image.
         static Bitmap Decode(byte[] data)
         {
@@ -99,11 +96,10 @@ namespace Android.Graphics
     public partial struct Color
     {
         public Color(int r, int g, int b, int a = 255) { R = (byte)r; G = (byte)g; B = (byte)b; A = (byte)a; }
-        public byte R { get; set; }
-        public byte G { get; set; }
-        public byte B { get; set; }
-        public byte A { get; set; }
-        public int ToArgb() => A << 24 | R << 16 | G << 8 | B;
+        public byte R { get; }
+        public byte G { get; }
+        public byte B { get; }
+        public byte A { get; }
         public static Color Red => new Color(255, 0, 0);
         public static Color Black => new Color(0, 0, 0);
     }
@@ -115,7 +111,7 @@ namespace Android.Graphics
         public float StrokeWidth { get; set; }
     }
 
-    public enum ImageFormatType { Nv21 = 17, Jpeg = 256 }
+    public enum ImageFormatType { Nv21 = 17 }
 
     // The camera's output for a TextureView: the last frame the camera wrote.
     public partial class SurfaceTexture : Java.Lang.Object

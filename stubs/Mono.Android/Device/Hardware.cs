@@ -183,8 +183,8 @@ namespace Android.Hardware
     }
 
     public enum SensorType { Light = 5 }
-    public enum SensorDelay { Fastest = 0, Game = 1, Ui = 2, Normal = 3 }
-    public enum SensorStatus { NoContact = -1, Unreliable = 0, AccuracyLow = 1, AccuracyMedium = 2, AccuracyHigh = 3 }
+    public enum SensorDelay { Ui = 2 }
+    public enum SensorStatus { Unreliable = 0, AccuracyLow = 1, AccuracyMedium = 2, AccuracyHigh = 3 }
 
     public partial class Sensor : Java.Lang.Object
     {
@@ -197,7 +197,6 @@ namespace Android.Hardware
         internal SensorEvent(Sensor sensor, float value) { Sensor = sensor; Values = new List<float> { value }; }
         public Sensor Sensor { get; }
         public IList<float> Values { get; }
-        public SensorStatus Accuracy => SensorStatus.AccuracyHigh;
     }
 
     public interface ISensorEventListener : IJavaObject

@@ -1,4 +1,4 @@
-// Stand-in for Android.Views.TextureView of Mono.Android (the device side): shows the camera's SurfaceTexture and hands out its content as a Bitmap.
+// Stand-in for Android.Views.View and TextureView of Mono.Android (the device side): a TextureView shows the camera's SurfaceTexture and hands out its content as a Bitmap.
 using Android.Content;
 using Android.Graphics;
 using Android.Runtime;
@@ -27,7 +27,7 @@ namespace Android.Views
 
         public TextureView(Context context) : base(context) { }
 
-        public SurfaceTexture SurfaceTexture { get; private set; }
+        SurfaceTexture surface;
 
         // The view fills the phone's screen; its surface becomes available once a listener is there to hear it.
         static Android.Util.DisplayMetrics Screen => Android.Content.Res.Resources.System.DisplayMetrics;
@@ -38,9 +38,9 @@ namespace Android.Views
             set
             {
                 listener = value;
-                if (value == null || SurfaceTexture != null) return;
-                SurfaceTexture = new SurfaceTexture(this);
-                value.OnSurfaceTextureAvailable(SurfaceTexture, Screen.WidthPixels, Screen.HeightPixels);
+                if (value == null || surface != null) return;
+                surface = new SurfaceTexture(this);
+                value.OnSurfaceTextureAvailable(surface, Screen.WidthPixels, Screen.HeightPixels);
             }
         }
 
@@ -49,9 +49,9 @@ namespace Android.Views
         {
             get
             {
-                var frame = SurfaceTexture?.Frame;
+                var frame = surface?.Frame;
                 if (frame == null) { var black = new SKBitmap(Screen.WidthPixels, Screen.HeightPixels); black.Erase(SKColors.Black); return new Bitmap(black); }
-                lock (frame) return new Bitmap(frame.Resize(new SKImageInfo(Screen.WidthPixels, Screen.HeightPixels, SKColorType.Bgra8888), new SKSamplingOptions(SKFilterMode.Linear)));
+                return new Bitmap(frame.Resize(new SKImageInfo(Screen.WidthPixels, Screen.HeightPixels, SKColorType.Bgra8888), new SKSamplingOptions(SKFilterMode.Linear)));
             }
         }
     }
