@@ -161,15 +161,10 @@ namespace Xamarin.Forms.Platform.Android
             switch (e)
             {
                 case Button b: return "button " + b.Text + name + (b.IsEnabled ? "" : " (disabled)");
-                case Entry entry: return $"entry{name} \"{(entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text)}\" ({entry.Placeholder})";
+                case Entry entry: return $"entry{name} \"{entry.Text}\" ({entry.Placeholder})";
                 case Editor editor: return $"editor{name} \"{editor.Text}\" ({editor.Placeholder})";
-                case SearchBar search: return $"search{name} \"{search.Text}\" ({search.Placeholder})";
-                case Switch s: return $"switch{name} {(s.IsToggled ? "on" : "off")}";
-                case CheckBox c: return $"checkbox{name} {(c.IsChecked ? "[x]" : "[ ]")}";
-                case Picker p: return $"picker{name} {p.Title}: {p.SelectedItem}";
-                case DatePicker d: return $"date{name} {d.Date:yyyy-MM-dd}";
                 case ActivityIndicator a: return a.IsRunning ? "(loading)" : null;
-                case WebView w: return "web " + WebViewLoader.Status(w);
+                case WebView w: return ("web " + WebViewLoader.Status(w)).Trim();
                 // An image shows when it can be tapped.
                 case Image i: return i.GestureRecognizers.Count > 0 ? "image " + Text(i) + name : null;
                 case Page _: return null;
@@ -210,6 +205,9 @@ namespace Xamarin.Forms.Platform.Android
         {
             var parts = command.Trim().Split(new[] { ' ' }, 2);
             var arg = parts.Length > 1 ? parts[1].Trim() : "";
+            // A dialog or a loading indicator is modal: it takes the touches meant for the page under it.
+            if ((parts[0] == "tap" || parts[0] == "type" || parts[0] == "pick") && (dialogs.Count > 0 || UserDialogs.LoadingTitle != null || UserDialogs.CurrentProgress != null || UserDialogs.PendingDatePrompt != null))
+                return "a dialog is open: answer it first";
             switch (parts[0])
             {
                 case "tap": return Tap(arg);
@@ -238,8 +236,6 @@ namespace Xamarin.Forms.Platform.Android
             {
                 case Button b when !b.IsEnabled: return "disabled: " + words;
                 case Button b: ((IButtonController)b).SendClicked(); return null;
-                case Switch s: s.IsToggled = !s.IsToggled; return null;
-                case CheckBox c: c.IsChecked = !c.IsChecked; return null;
             }
             for (var e = target; e != null && !(e is Page); e = e.Parent)
                 if (e is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList() is var taps && taps.Count > 0)
@@ -254,7 +250,7 @@ namespace Xamarin.Forms.Platform.Android
         static string Type(string arg)
         {
             var parts = arg.Split(new[] { ' ' }, 2);
-            var input = Find(Visible().Where(e => e is InputView), parts[0], e => (e as Entry)?.Placeholder ?? (e as Editor)?.Placeholder ?? (e as SearchBar)?.Placeholder) as InputView;
+            var input = Find(Visible().Where(e => e is InputView), parts[0], e => (e as Entry)?.Placeholder ?? (e as Editor)?.Placeholder) as InputView;
             if (input == null) return "no entry: " + parts[0];
             if (!input.IsEnabled || input.IsReadOnly) return "read-only: " + parts[0];
             input.Text = parts.Length > 1 ? parts[1] : "";
