@@ -4,7 +4,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)] // the app, the screen and the stand-ins' switches are one per process
 
-namespace Pay.Tests
+namespace Jobs.Tests
 {
     public class ShopJobTests
     {

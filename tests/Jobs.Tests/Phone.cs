@@ -11,7 +11,7 @@ using System.Threading.Tasks;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 
-namespace Pay.Tests
+namespace Jobs.Tests
 {
     sealed class Phone : IDisposable
     {
@@ -43,7 +43,7 @@ namespace Pay.Tests
         public Phone(bool inProcess, string manufacturer = null)
         {
             int api = FreePort();
-            var env = new (string, string)[] { ("HOME", Directory.CreateTempSubdirectory("pay-").FullName), ("ZALLATO_API_URL", "http://127.0.0.1:" + api),
+            var env = new (string, string)[] { ("HOME", Directory.CreateTempSubdirectory("phone-").FullName), ("ZALLATO_API_URL", "http://127.0.0.1:" + api),
                 ("ZALLATO_IM_HOST", "127.0.0.1"), ("ZALLATO_IM_PORT", FreePort().ToString()), ("ZALLATO_LOG_HOST", "127.0.0.1"), ("ZALLATO_MANUFACTURER", manufacturer) };
             foreach (var (name, value) in env) if (name != "HOME" || inProcess) Environment.SetEnvironmentVariable(name, value);
             State.SendCode = (mobile, c) => code.TrySetResult(c);
@@ -94,6 +94,8 @@ namespace Pay.Tests
             Do("type txtCode " + code.Task.Result, "tap 注册/登陆");
             See("(MainTabPage)");
         }
+
+        public bool Exited(int ms) => process.WaitForExit(ms);
 
         public void Dispose()
         {

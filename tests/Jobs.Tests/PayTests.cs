@@ -12,7 +12,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 
-namespace Pay.Tests
+namespace Jobs.Tests
 {
     public class PayTests
     {

@@ -1,0 +1,27 @@
+// Job 1 and 12 from the start: the host, the launcher activity, MainActivity, with no stored user and every address at 127.0.0.1.
+using Xunit;
+
+namespace Jobs.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void NewUserSeesTheLoginPage()
+        {
+            using var phone = new Phone(inProcess: false);
+            phone.See("button 获取验证码");
+            Assert.Contains("entry #txtPhone \"\" (请输入您的手机号码)", phone.Output);
+        }
+
+        [Fact]
+        public void BackTwiceWithinTwoSecondsClosesTheApp()
+        {
+            using var phone = new Phone(inProcess: false);
+            phone.See("button 获取验证码");
+            phone.Do("back");
+            phone.See("toast: 再按一次返回键退出尤瑞尔");
+            phone.Do("back");
+            Assert.True(phone.Exited(30000), phone.Output);
+        }
+    }
+}
