@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Forms.Platform.Android's renderers: ExportRendererAttribute, ViewRenderer<TView,TNativeView> and the registry that makes a custom renderer for its element when the element appears on the screen.
+// Stand-in for Xamarin.Forms.Platform.Android's renderers: ExportRendererAttribute, ViewRenderer<TView,TNativeView> and the registry that makes a custom renderer for its element when the element appears on the screen, and the image view that reads a stream source.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -70,11 +70,22 @@ namespace Xamarin.Forms.Platform.Android
                     types[export.Element] = export.Renderer;
         }
 
+        // An image view reads a stream source (a picked photo) when it is given one.
+        static async void Load(Image image)
+        {
+            if (image.Source is IStreamImageSource source) using (await source.GetStreamAsync()) { }
+        }
+
         // On first sight of an element: its exported renderer (or the headless web view) is made and given the element.
         internal static void Attach(VisualElement element)
         {
             if (made.TryGetValue(element, out _)) return;
             if (element is WebView web) { made.Add(element, new WebViewLoader(web)); return; }
+            if (element is Image image)
+            {
+                image.PropertyChanged += (s, e) => { if (e.PropertyName == Image.SourceProperty.PropertyName) Load(image); };
+                Load(image);
+            }
             for (var type = element.GetType(); type != typeof(VisualElement); type = type.BaseType)
                 if (types.TryGetValue(type, out var rendererType))
                 {

@@ -1,4 +1,4 @@
-// Stand-in for the phone's screen and touch (the headless side of Xamarin.Forms.Platform.Android): prints the page on top as text whenever what it shows changes, and runs plain commands (tap, type, pick, back, answer, wait, screen) on the UI thread.
+// Stand-in for the phone's screen and touch (the headless side of Xamarin.Forms.Platform.Android): prints the page on top as text whenever what it shows changes, and runs plain commands (tap, type, pick, swipe, back, answer, wait, screen, sleep, resume) on the UI thread.
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -47,7 +47,8 @@ namespace Xamarin.Forms.Platform.Android
         public static void Refresh(bool force)
         {
             var page = TopPage(out var tabs);
-            if (page != active) { active?.SendDisappearing(); active = page; }
+            // As on a phone, the renderers of a page brought to the screen are made (attached) before it appears.
+            if (page != active) { active?.SendDisappearing(); active = page; if (page != null) foreach (var root in Roots(page)) Walk(root, e => { Show(e); return !IsRow(e); }); }
             page?.SendAppearing();
             var text = Render(page, tabs);
             if (!force && text == shown) return;
@@ -160,7 +161,8 @@ namespace Xamarin.Forms.Platform.Android
             var name = Name(e) is string n ? " #" + n : "";
             switch (e)
             {
-                case Button b: return "button " + b.Text + name + (b.IsEnabled ? "" : " (disabled)");
+                // A button's own colour shows (the result view marks the level found by it).
+                case Button b: return "button " + b.Text + name + (b.IsEnabled ? "" : " (disabled)") + (b.BackgroundColor.IsDefault ? "" : " bg=" + b.BackgroundColor.ToHex().Substring(3));
                 case Entry entry: return $"entry{name} \"{entry.Text}\" ({entry.Placeholder})";
                 case Editor editor: return $"editor{name} \"{editor.Text}\" ({editor.Placeholder})";
                 case ActivityIndicator a: return a.IsRunning ? "(loading)" : null;
@@ -206,17 +208,21 @@ namespace Xamarin.Forms.Platform.Android
             var parts = command.Trim().Split(new[] { ' ' }, 2);
             var arg = parts.Length > 1 ? parts[1].Trim() : "";
             // A dialog or a loading indicator is modal: it takes the touches meant for the page under it.
-            if ((parts[0] == "tap" || parts[0] == "type" || parts[0] == "pick") && (dialogs.Count > 0 || UserDialogs.LoadingTitle != null || UserDialogs.CurrentProgress != null || UserDialogs.PendingDatePrompt != null))
+            if ((parts[0] == "tap" || parts[0] == "type" || parts[0] == "pick" || parts[0] == "swipe") && (dialogs.Count > 0 || UserDialogs.LoadingTitle != null || UserDialogs.CurrentProgress != null || UserDialogs.PendingDatePrompt != null))
                 return "a dialog is open: answer it first";
             switch (parts[0])
             {
                 case "tap": return Tap(arg);
                 case "type": return Type(arg);
                 case "pick": return Pick(arg);
+                case "swipe": return Swipe(arg);
                 case "answer": return Answer(arg);
                 case "back": global::Android.App.Activity.Current?.OnBackPressed(); return null;
                 case "screen": Refresh(true); return null;
-                default: return "commands: tap <text|name>, type <name|placeholder> <text>, pick <row text>, back, answer <button|value>, wait <ms>, screen";
+                // The user leaves the app for another (OnPause, OnStop: App.OnSleep) and comes back to it (OnRestart, OnStart, OnResume: App.OnResume).
+                case "sleep": global::Android.App.Activity.StopCurrent(); return null;
+                case "resume": global::Android.App.Activity.ResumeCurrent(); return null;
+                default: return "commands: tap <text|name>, type <name|placeholder> <text>, pick <row text>, swipe <row text>, back, answer <button|value>, wait <ms>, screen, sleep, resume";
             }
         }
 
@@ -263,6 +269,16 @@ namespace Xamarin.Forms.Platform.Android
             var row = rows.FirstOrDefault(r => Lines(r).Contains(words)) ?? rows.FirstOrDefault(r => Lines(r).Any(l => l.Contains(words)));
             if (!(row is View view)) return "no row: " + words;
             foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList()) tap.SendTapped(view);
+            return null;
+        }
+
+        // A row swiped from right to left (its swipe actions show beside it).
+        static string Swipe(string words)
+        {
+            var row = Visible().Where(IsRow).FirstOrDefault(r => Lines(r).Any(l => l.Contains(words))) as View;
+            var swipe = row?.GestureRecognizers.OfType<SwipeGestureRecognizer>().FirstOrDefault();
+            if (swipe == null) return "no row to swipe: " + words;
+            swipe.SendSwiped(row, SwipeDirection.Left);
             return null;
         }
 

@@ -37,14 +37,15 @@ namespace Jobs.Tests
         readonly ScreenText screen = new ScreenText();
         readonly Keys keys = new Keys();
         readonly Thread host;
-        readonly Process process;
+        Process process;
+        ProcessStartInfo info;
         int mark;
 
-        public Phone(bool inProcess, string manufacturer = null)
+        public Phone(bool inProcess, string manufacturer = null, string cameraImage = null)
         {
             int api = FreePort();
             var env = new (string, string)[] { ("HOME", Directory.CreateTempSubdirectory("phone-").FullName), ("ZALLATO_API_URL", "http://127.0.0.1:" + api),
-                ("ZALLATO_IM_HOST", "127.0.0.1"), ("ZALLATO_IM_PORT", FreePort().ToString()), ("ZALLATO_LOG_HOST", "127.0.0.1"), ("ZALLATO_MANUFACTURER", manufacturer) };
+                ("ZALLATO_IM_HOST", "127.0.0.1"), ("ZALLATO_IM_PORT", FreePort().ToString()), ("ZALLATO_LOG_HOST", "127.0.0.1"), ("ZALLATO_MANUFACTURER", manufacturer), ("ZALLATO_CAMERA_IMAGE", cameraImage) };
             foreach (var (name, value) in env) if (name != "HOME" || inProcess) Environment.SetEnvironmentVariable(name, value);
             State.SendCode = (mobile, c) => code.TrySetResult(c);
             server = ZallatoServer.Program.Build(new[] { "--urls", "http://127.0.0.1:" + api }, State);
@@ -56,15 +57,28 @@ namespace Jobs.Tests
                 host.Start();
                 return;
             }
-            var info = new ProcessStartInfo("dotnet", "exec \"" + Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll") + "\"")
+            info = new ProcessStartInfo("dotnet", "exec \"" + Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll") + "\"")
             {
                 RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false, StandardOutputEncoding = Encoding.UTF8,
             };
             foreach (var (name, value) in env) info.Environment[name] = value;
+            Launch();
+        }
+
+        void Launch()
+        {
             process = Process.Start(info);
             process.StandardInput.AutoFlush = true;
             process.OutputDataReceived += (s, e) => screen.WriteLine(e.Data);
             process.BeginOutputReadLine();
+        }
+
+        // The host's own process: the user leaves the app (end of input), then starts it again on the same phone (its files kept).
+        public void Restart()
+        {
+            process.StandardInput.Close();
+            Assert.True(process.WaitForExit(10000), "the app did not end");
+            Launch();
         }
 
         public string Output => screen.ToString();
@@ -85,10 +99,10 @@ namespace Jobs.Tests
         }
 
         // Signs in with the code the back end sends, up to the main tabs.
-        public void SignIn()
+        public void SignIn(string mobile = "13800000000")
         {
             See("button 获取验证码");
-            Do("type txtPhone 13800000000", "tap 获取验证码");
+            Do("type txtPhone " + mobile, "tap 获取验证码");
             See("entry #txtCode");
             Assert.True(code.Task.Wait(TimeSpan.FromSeconds(30)), "no verify code sent");
             Do("type txtCode " + code.Task.Result, "tap 注册/登陆");

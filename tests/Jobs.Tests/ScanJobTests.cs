@@ -1,0 +1,47 @@
+// Job 7 from the start: camera permission, the camera page (countdown, light level), the strip detected and captured, the member chosen, recognition, upload and the result view.
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using Emgu.CV;
+using Emgu.CV.Structure;
+using Xunit;
+
+namespace Jobs.Tests
+{
+    // The scan needs OpenCV's native runtime, which OpenCvSharp4.official.runtime.linux-x64 has only for x64 Linux (with libgtk-3-0).
+    public sealed class OpenCvFactAttribute : FactAttribute
+    {
+        public OpenCvFactAttribute()
+        {
+            try { new Image<Gray, byte>(1, 1, new Gray(0)).Dispose(); }
+            catch (Exception e) when (e is DllNotFoundException || e is TypeInitializationException || e is BadImageFormatException)
+            { Skip = $"OpenCV's native runtime cannot load on {RuntimeInformation.OSDescription} {RuntimeInformation.ProcessArchitecture}: {e.GetBaseException().Message}"; }
+        }
+    }
+
+    public class ScanJobTests
+    {
+        [OpenCvFact]
+        public void StripPictureGivesTheResultView()
+        {
+            using var phone = new Phone(inProcess: false, cameraImage: Path.Combine(AppContext.BaseDirectory, "data", "strip.png"));
+            phone.SignIn();
+            phone.Do("tap main_camera.png");
+            phone.See("PROGRESS 试纸浸泡尿液反应需要60秒 1%");
+            phone.Do("answer 跳过等待");
+            phone.See("光线正常");
+            phone.See("(ConfirmPage)");
+            phone.Do("tap 确认识别");
+            phone.See("SHEET 请选择当前检测的家人");
+            phone.Do("answer 小明");
+            phone.See("(ResultViewPage)");
+            phone.See("潜血");
+            // Each test item shows its levels with exactly the level found coloured (the others grey).
+            var rows = phone.Output.Split('\n').SkipWhile(l => !l.Contains("(ResultViewPage)")).Where(l => l.StartsWith("  - ")).Take(6).ToArray();
+            Assert.Equal(6, rows.Length);
+            Assert.All(rows, r => Assert.Equal(1, r.Split(" | ").Count(c => c.StartsWith("button") && !c.EndsWith("bg=EAEAEA"))));
+            Assert.Contains(phone.State.Files.Keys, k => k.StartsWith("test/"));
+        }
+    }
+}
