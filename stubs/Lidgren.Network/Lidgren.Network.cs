@@ -16,8 +16,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 
-[assembly: InternalsVisibleTo("Lidgren.Tests")]
-[assembly: InternalsVisibleTo("daldedor.Tests")]
+[assembly: InternalsVisibleTo("ImMessage.Tests")]
 
 namespace Lidgren.Network
 {
@@ -41,7 +40,7 @@ namespace Lidgren.Network
         /// <summary>Seconds between pings.</summary>
         public float PingInterval { get; set; } = 4f;
         /// <summary>Seconds a ping (or the connect) may go unanswered before the connection is dropped.</summary>
-        public float ConnectionTimeout { get; set; } = 25f;
+        internal float ConnectionTimeout { get; set; } = 25f;
         public void EnableMessageType(NetIncomingMessageType type) { Enabled |= type; }
         internal bool IsEnabled(NetIncomingMessageType type) { return (Enabled & type) == type; }
     }

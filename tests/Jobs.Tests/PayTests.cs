@@ -1,11 +1,10 @@
-// Tests of payment and share reaching their services (issue 8): IPay through the WeChat stand-in (answered by WXPayEntryActivity, which the host starts) and the Alipay stand-in, and IShare's scene.
+// Tests of the payment and share branches that the job tests from the start do not take: Alipay answering paid, and IShare's moments scene.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Com.Alipay.Sdk.App;
-using Com.Tencent.MM.Opensdk.Openapi;
 using daldedor;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
@@ -47,36 +46,6 @@ namespace Jobs.Tests
             }
         }
 
-        // The WeChat fields addorder answers.
-        static JObject WechatOrder() => new JObject
-        {
-            ["appid"] = "wx0000000000000000", ["partnerid"] = "1900000109", ["prepayid"] = "wx20260101000001", ["package"] = "Sign=WXPay",
-            ["noncestr"] = "5K8264ILTKCH16CQ2502SI8ZNMTM67VS", ["timestamp"] = 1767225600, ["sign"] = "C380BEC2BFD727A4B6845133519F3AD6",
-        };
-
-        [Fact]
-        public void WechatAnswersUnpaidThroughWXPayEntryActivity()
-        {
-            Assert.Equal("PayImplementation: UnPaid 未支付", Pay(p => p.PayByWechat(WechatOrder())));
-            UiThread.Run(() => { }); // the activity's Finish runs after OnResp
-            lock (started) Assert.Contains("WXPayEntryActivity", started);
-        }
-
-        [Fact]
-        public void WechatAnswersPaidWhenTheTestSaysSo()
-        {
-            WXAPIFactory.TestAnswerPaid = true;
-            try { Assert.Equal("PayImplementation: Paid", Pay(p => p.PayByWechat(WechatOrder()))); }
-            finally { WXAPIFactory.TestAnswerPaid = false; }
-        }
-
-        [Fact]
-        public void AlipayAnswersUnpaidAndShowsTheOrder()
-        {
-            Assert.Equal("PayImplementation: UnPaid 用户取消", Pay(p => p.PayByAlipay(new JObject { ["orderinfo"] = "out_trade_no=A1&subject=试纸&total_amount=9.90" })));
-            lock (started) Assert.Contains(started, s => s.Contains("com.alipay.sdk.PAY") && s.Contains("out_trade_no=A1"));
-        }
-
         [Fact]
         public void AlipayAnswersPaidWhenTheTestSaysSo()
         {
@@ -85,13 +54,12 @@ namespace Jobs.Tests
             finally { PayTask.TestAnswerPaid = false; }
         }
 
-        [Theory]
-        [InlineData(ShareTypes.WeiXinHaoYou, "scene=好友")]
-        [InlineData(ShareTypes.WeiXinPengYouQuan, "scene=朋友圈")]
-        public void ShareReachesWechatWithItsScene(ShareTypes type, string scene)
+        // The pages share to a friend (tested from the start); the moments go to the other scene.
+        [Fact]
+        public void ShareToTheMomentsReachesWechatWithItsScene()
         {
-            UiThread.Run(() => DependencyService.Get<IShare>(DependencyFetchTarget.NewInstance).Share("标题", "说明", "http://127.0.0.1/a", null, type));
-            lock (started) Assert.Contains(started, s => s.Contains("com.tencent.mm.SEND_MESSAGE") && s.Contains(scene) && s.Contains("url=http://127.0.0.1/a"));
+            UiThread.Run(() => DependencyService.Get<IShare>(DependencyFetchTarget.NewInstance).Share("标题", "说明", "http://127.0.0.1/a", null, ShareTypes.WeiXinPengYouQuan));
+            lock (started) Assert.Contains(started, s => s.Contains("com.tencent.mm.SEND_MESSAGE") && s.Contains("scene=朋友圈") && s.Contains("url=http://127.0.0.1/a"));
         }
     }
 }

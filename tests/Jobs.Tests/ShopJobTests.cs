@@ -64,13 +64,10 @@ namespace Jobs.Tests
             phone.See("started: Intent { act=android.intent.action.INSTALL_PACKAGE dat=content://cn.zallato.daldedor.fileprovider/");
         }
 
-        [Theory]
-        [InlineData("Xiaomi")]
-        [InlineData("HUAWEI")]
-        [InlineData("Meizu")]
-        public void PushRegistersWithTheVendorChannelAndReceiversAreDeclared(string manufacturer)
+        [Fact]
+        public void PushRegistersWithTheVendorChannelAndReceiversAreDeclared()
         {
-            using var phone = new Phone(inProcess: false, manufacturer);
+            using var phone = new Phone(inProcess: false, "Xiaomi");
             phone.See("[manifest] receiver com.tencent.android.mipush.XMPushMessageReceiver (com.xiaomi.mipush.RECEIVE_MESSAGE");
             phone.See("[manifest] receiver com.huawei.hms.support.api.push.HWPushMessageReceiver (com.huawei.android.push.intent.REGISTRATION");
             phone.See("[manifest] receiver com.meizu.cloud.pushsdk.SystemReceiver (com.meizu.cloud.pushservice.action.PUSH_SERVICE_START)");

@@ -11,21 +11,11 @@ using Xunit;
 
 namespace Scan.Tests
 {
-    // CameraPage's XAML takes its texts from AppResources, so the page can be made only when 001 embeds daldedor.AppResources.resources.
-    public sealed class PageFactAttribute : FactAttribute
-    {
-        public PageFactAttribute()
-        {
-            if (Array.IndexOf(typeof(App).Assembly.GetManifestResourceNames(), "daldedor.AppResources.resources") < 0)
-                Skip = "001 (daldedor) embeds no AppResources (no .resx ships with it), so CameraPage cannot be made";
-        }
-    }
-
     public class CameraPageTests
     {
         static readonly object init = new object();
 
-        [PageFact]
+        [Fact]
         public void DetectionsInThreeDistinctSecondsCaptureOnce()
         {
             lock (init) if (!Forms.IsInitialized) Forms.Init(new Android.App.Activity(), null);

@@ -1,4 +1,4 @@
-// Tests of job 7's recognition (RecognizeImplementation.DoRecognize on Emgu.CV's stand-in) against a small local back end of the test's own.
+// Tests of job 7's recognition failures (RecognizeImplementation.DoRecognize on Emgu.CV's stand-in) against a small local back end of the test's own; the strip recognised and uploaded is tested from the start (Jobs.Tests).
 using System;
 using System.Drawing;
 using System.IO;
@@ -35,7 +35,6 @@ namespace Scan.Tests
         readonly HttpListener server = new HttpListener();
         static readonly string dir = Directory.CreateTempSubdirectory("scan-tests").FullName; // the phone's home: its database and pictures
         JObject model;
-        public JObject Uploaded;
 
         public RecognizeTests()
         {
@@ -56,8 +55,6 @@ namespace Scan.Tests
             while (server.IsListening)
             {
                 var ctx = await server.GetContextAsync();
-                var body = JObject.Parse(new StreamReader(ctx.Request.InputStream).ReadToEnd());
-                if (ctx.Request.Url.AbsolutePath.Contains("testresultupload")) Uploaded = body;
                 var answer = Encoding.UTF8.GetBytes((ctx.Request.Url.AbsolutePath.Contains("getmodel") ? model : new JObject { ["code"] = 0 }).ToString());
                 ctx.Response.OutputStream.Write(answer);
                 ctx.Response.Close();
@@ -83,16 +80,6 @@ namespace Scan.Tests
         }
 
         const string Pad = "{x:10,y:30,min_width:4,min_height:4,max_width:16,max_height:14}";
-
-        [OpenCvFact]
-        public void FindsThePadAndUploadsItsColour()
-        {
-            Assert.Equal(0, Recognize("[{height:10,cols:[{id:'LEU',position:[" + Pad + "]}]}]").Value<int>("code"));
-            var leu = (JObject)Uploaded["result"]["LEU"];
-            Assert.InRange(leu.Value<double>("red"), 240, 245);
-            Assert.InRange(leu.Value<double>("blue"), 198, 205);
-            Assert.InRange(leu.Value<int>("width"), 94, 97);
-        }
 
         [OpenCvFact]
         public void ARowWithoutColumnsFails()

@@ -5,7 +5,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 
-namespace Lidgren.Tests
+namespace ImMessage.Tests
 {
     public class DealWithMessageTests
     {
