@@ -15,12 +15,11 @@ namespace Acr.UserDialogs
     public class ProgressDialog : IProgressDialog
     {
         private readonly Action onCancel;
-        private string title;
         private int percent;
 
         public ProgressDialog(string title, Action onCancel, string cancelText)
         {
-            this.title = title;
+            Title = title;
             this.onCancel = onCancel;
             CancelText = cancelText;
         }
@@ -28,16 +27,12 @@ namespace Acr.UserDialogs
         public string CancelText { get; }
         public bool IsShowing { get; private set; }
 
-        public string Title
-        {
-            get => title;
-            set { title = value; UserDialogs.RaiseChanged(); }
-        }
+        public string Title { get; set; }
 
         public int PercentComplete
         {
             get => percent;
-            set { percent = Math.Max(0, Math.Min(100, value)); UserDialogs.RaiseChanged(); }
+            set => percent = Math.Max(0, Math.Min(100, value));
         }
 
         public void Show()

@@ -7,31 +7,20 @@ namespace Acr.UserDialogs
     public class UserDialogs
     {
         public static UserDialogs Instance { get; } = new UserDialogs();
-        public static object Activity { get; private set; }
 
         // What is open now, for the screen: the loading title (null when hidden), the progress dialog,
-        // the date prompt waiting for an answer, and the toasts shown (newest last). Changed fires after each change.
+        // the date prompt waiting for an answer, and the toasts shown (newest last).
         public static string LoadingTitle { get; private set; }
         public static ProgressDialog CurrentProgress { get; private set; }
         public static DatePromptConfig PendingDatePrompt { get; private set; }
         public static readonly List<ToastConfig> Toasts = new List<ToastConfig>();
-        public static event EventHandler Changed;
 
-        internal static void RaiseChanged() => Changed?.Invoke(Instance, EventArgs.Empty);
+        // The dialogs are shown by the headless screen, not in an activity.
+        public static void Init(object activity) { }
 
-        public static void Init(object activity) => Activity = activity;
+        public void ShowLoading(string title) => LoadingTitle = title ?? "";
 
-        public void ShowLoading(string title)
-        {
-            LoadingTitle = title ?? "";
-            RaiseChanged();
-        }
-
-        public void HideLoading()
-        {
-            LoadingTitle = null;
-            RaiseChanged();
-        }
+        public void HideLoading() => LoadingTitle = null;
 
         public IProgressDialog Progress(string title, Action onCancel, string cancelText, bool show)
         {
@@ -47,7 +36,6 @@ namespace Acr.UserDialogs
                 CurrentProgress = dialog;
             else if (CurrentProgress == dialog)
                 CurrentProgress = null;
-            RaiseChanged();
         }
 
         public void Toast(string message, TimeSpan? dismissTimer = null)
@@ -63,14 +51,9 @@ namespace Acr.UserDialogs
             config.ShownAt = DateTime.Now;
             lock (Toasts)
                 Toasts.Add(config);
-            RaiseChanged();
         }
 
-        public void DatePrompt(DatePromptConfig config)
-        {
-            PendingDatePrompt = config;
-            RaiseChanged();
-        }
+        public void DatePrompt(DatePromptConfig config) => PendingDatePrompt = config;
 
         /// <summary>Answers the pending date prompt: a date picks it, null cancels (if the prompt is cancellable).</summary>
         public static bool AnswerDatePrompt(DateTime? date)
@@ -79,7 +62,6 @@ namespace Acr.UserDialogs
             if (config == null || (date == null && !config.IsCancellable))
                 return false;
             PendingDatePrompt = null;
-            RaiseChanged();
             config.OnAction?.Invoke(new DatePromptResult(date != null, date ?? config.SelectedDate ?? DateTime.Today));
             return true;
         }

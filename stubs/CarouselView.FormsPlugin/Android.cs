@@ -11,8 +11,6 @@ namespace CarouselView.FormsPlugin.Android
 
     public class HorizontalViewPager
     {
-        public HorizontalViewPager(object context) => Context = context;
-
-        public object Context { get; }
+        public HorizontalViewPager(object context) { }
     }
 }

@@ -31,8 +31,7 @@ namespace FFImageLoading.Forms.Platform
 {
     public class CachedImageRenderer
     {
-        public static bool? FastRenderers { get; private set; }
-
-        public static void Init(bool? enableFastRenderers) => FastRenderers = enableFastRenderers;
+        // The headless screen has no renderers to choose between.
+        public static void Init(bool? enableFastRenderers) { }
     }
 }

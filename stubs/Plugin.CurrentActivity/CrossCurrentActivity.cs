@@ -1,12 +1,10 @@
-// Stand-in for Plugin.CurrentActivity (CrossCurrentActivity.Current.Init): keeps the Android application it is given (typed object: no Android here).
+// Stand-in for Plugin.CurrentActivity (CrossCurrentActivity.Current.Init): the app hands it its Android application (typed object: no Android here); nothing here asks for the current activity.
 namespace Plugin.CurrentActivity
 {
     public class CrossCurrentActivity
     {
         public static CrossCurrentActivity Current { get; } = new CrossCurrentActivity();
 
-        public object Application { get; private set; }
-
-        public void Init(object application) => Application = application;
+        public void Init(object application) { }
     }
 }

@@ -27,15 +27,16 @@ namespace Plugin.Permissions
             (Environment.GetEnvironmentVariable("ZALLATO_PERMISSIONS_DENIED") ?? "").Split(',')
                 .Any(s => s.Trim().Equals(permission.ToString(), StringComparison.OrdinalIgnoreCase));
 
-        public Task<PermissionStatus> CheckPermissionStatusAsync(Permission permission) =>
-            Task.FromResult(IsDenied(permission) ? PermissionStatus.Denied : PermissionStatus.Granted);
+        private static PermissionStatus Status(Permission permission) => IsDenied(permission) ? PermissionStatus.Denied : PermissionStatus.Granted;
+
+        public Task<PermissionStatus> CheckPermissionStatusAsync(Permission permission) => Task.FromResult(Status(permission));
 
         // Android asks for a rationale once the user has denied the permission.
         public Task<bool> ShouldShowRequestPermissionRationaleAsync(Permission permission) => Task.FromResult(IsDenied(permission));
 
         // The user answers the request as the device's settings say.
         public Task<Dictionary<Permission, PermissionStatus>> RequestPermissionsAsync(params Permission[] permissions) =>
-            Task.FromResult(permissions.Distinct().ToDictionary(p => p, p => IsDenied(p) ? PermissionStatus.Denied : PermissionStatus.Granted));
+            Task.FromResult(permissions.Distinct().ToDictionary(p => p, Status));
 
         public bool OpenAppSettings()
         {

@@ -90,7 +90,7 @@ namespace Syncfusion.XForms.TabView
     {
         View content;
 
-        public event EventHandler ContentChanged;
+        internal event EventHandler ContentChanged;
 
         public string Title { get; set; }
         public double TitleFontSize { get; set; } = 14;

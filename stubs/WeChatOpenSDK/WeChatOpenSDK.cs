@@ -27,11 +27,10 @@ namespace Com.Tencent.MM.Opensdk.Modelbase
 
     public class BaseResp
     {
-        public const int ErrOk = 0, ErrComm = -1, ErrUserCancel = -2;
-        public virtual int Type { get; set; }
+        public const int ErrOk = 0, ErrComm = -1;
+        public int Type { get; set; }
         public int ErrorCode { get; set; }
         public string ErrStr { get; set; }
-        public string Transaction { get; set; }
     }
 }
 
@@ -46,16 +45,8 @@ namespace Com.Tencent.MM.Opensdk.Modelpay
         public string TimeStamp { get; set; }
         public string PackageValue { get; set; }
         public string Sign { get; set; }
-        public string ExtData { get; set; }
         public override int Type => ConstantsAPI.CommandPayByWx;
         public override bool CheckArgs() => !string.IsNullOrEmpty(AppId) && !string.IsNullOrEmpty(PrepayId) && !string.IsNullOrEmpty(Sign);
-    }
-
-    public class PayResp : BaseResp
-    {
-        public string PrepayId { get; set; }
-        public string ExtData { get; set; }
-        public override int Type { get => ConstantsAPI.CommandPayByWx; set { } }
     }
 }
 
@@ -70,7 +61,6 @@ namespace Com.Tencent.MM.Opensdk.Modelmsg
 
     public class WXMediaMessage
     {
-        public WXMediaMessage() { }
         public WXMediaMessage(IMediaObject mediaObject) { MediaObject = mediaObject; }
         public string Title { get; set; }
         public string Description { get; set; }
@@ -86,11 +76,6 @@ namespace Com.Tencent.MM.Opensdk.Modelmsg
             public WXMediaMessage Message { get; set; }
             public int Scene { get; set; }
             public override int Type => ConstantsAPI.CommandSendmessageToWx;
-        }
-
-        public class Resp : BaseResp
-        {
-            public override int Type { get => ConstantsAPI.CommandSendmessageToWx; set { } }
         }
     }
 }
@@ -121,8 +106,7 @@ namespace Com.Tencent.MM.Opensdk.Openapi
 
     class WXApi : IWXAPI
     {
-        const string KeyType = "_wxapi_command_type", KeyCode = "_wxapi_baseresp_errcode", KeyStr = "_wxapi_baseresp_errstr",
-            KeyTransaction = "_wxapi_baseresp_transaction", KeyPrepayId = "_wxapi_payresp_prepayid", KeyExt = "_wxapi_payresp_extdata";
+        const string KeyType = "_wxapi_command_type", KeyCode = "_wxapi_baseresp_errcode", KeyStr = "_wxapi_baseresp_errstr";
         readonly Context context;
         string appId;
 
@@ -153,9 +137,6 @@ namespace Com.Tencent.MM.Opensdk.Openapi
                 intent.PutExtra(KeyType, pay.Type);
                 intent.PutExtra(KeyCode, paid ? BaseResp.ErrOk : BaseResp.ErrComm);
                 intent.PutExtra(KeyStr, paid ? null : "未支付");
-                intent.PutExtra(KeyTransaction, pay.Transaction);
-                intent.PutExtra(KeyPrepayId, pay.PrepayId);
-                intent.PutExtra(KeyExt, pay.ExtData);
                 context.StartActivity(intent);
                 return true;
             }
@@ -165,14 +146,7 @@ namespace Com.Tencent.MM.Opensdk.Openapi
         public bool HandleIntent(Intent intent, IWXAPIEventHandler handler)
         {
             if (intent == null || handler == null || !intent.HasExtra(KeyType)) return false;
-            int type = intent.GetIntExtra(KeyType, 0);
-            BaseResp resp = type == ConstantsAPI.CommandPayByWx
-                ? new PayResp { PrepayId = intent.GetStringExtra(KeyPrepayId), ExtData = intent.GetStringExtra(KeyExt) }
-                : new BaseResp { Type = type };
-            resp.ErrorCode = intent.GetIntExtra(KeyCode, BaseResp.ErrComm);
-            resp.ErrStr = intent.GetStringExtra(KeyStr);
-            resp.Transaction = intent.GetStringExtra(KeyTransaction);
-            handler.OnResp(resp);
+            handler.OnResp(new BaseResp { Type = intent.GetIntExtra(KeyType, 0), ErrorCode = intent.GetIntExtra(KeyCode, BaseResp.ErrComm), ErrStr = intent.GetStringExtra(KeyStr) });
             return true;
         }
     }

@@ -28,6 +28,7 @@ namespace Xamarin.Forms.Platform.Android
         static Screen()
         {
             AndroidToast.Shown += toast => UiThread.Post(() => Notice("toast: " + toast.Text, toast.Duration == global::Android.Widget.ToastLength.Long ? 3500 : 2000));
+            CrossToastPopUp.ToastShown += text => UiThread.Post(() => Notice("toast: " + text, 2000));
             AndroidToast.Cancelled += toast => UiThread.Post(() => notices.RemoveAll(n => n.text == "toast: " + toast.Text));
             global::Android.App.Activity.IntentStarted += (from, intent) => UiThread.Post(() => Notice("started: " + intent, 3000));
         }
@@ -123,7 +124,6 @@ namespace Xamarin.Forms.Platform.Android
             if (UserDialogs.CurrentProgress is ProgressDialog progress) sb.Append($"  PROGRESS {progress.Title} {progress.PercentComplete}% {Buttons(progress.CancelText)}\n");
             if (UserDialogs.PendingDatePrompt is DatePromptConfig date) sb.Append($"  DATE {date.Title}: {date.SelectedDate:yyyy-MM-dd} (answer yyyy-MM-dd{(date.IsCancellable ? " or cancel" : "")})\n");
             lock (UserDialogs.Toasts) foreach (var t in UserDialogs.Toasts.Where(t => t.IsVisible)) sb.Append("  toast: ").Append(t.Message).Append('\n');
-            lock (CrossToastPopUp.Toasts) foreach (var t in CrossToastPopUp.Toasts.Where(t => DateTime.Now - t.Key < TimeSpan.FromSeconds(2))) sb.Append("  toast: ").Append(t.Value).Append('\n');
             notices.RemoveAll(n => n.until < DateTime.Now);
             foreach (var n in notices) sb.Append("  ").Append(n.text).Append('\n');
             return sb.ToString();

@@ -102,10 +102,10 @@ namespace ZallatoServer
                 switch (packet.Length == 0 ? 0 : packet[0])
                 {
                     case Connect:
-                        var reader = new BinaryReader(new MemoryStream(packet, 1, packet.Length - 1));
+                        var reader = new BinaryReader(new MemoryStream(packet, 1, packet.Length - 1), Encoding.UTF8);
                         string token = null;
-                        if (ReadString(reader) != AppId) { Send(Packet(Disconnect, "Wrong application identifier"), from); return; }
-                        try { token = JsonDocument.Parse(ReadString(reader)).RootElement.GetProperty("token").GetString(); }
+                        if (reader.ReadString() != AppId) { Send(Packet(Disconnect, "Wrong application identifier"), from); return; }
+                        try { token = JsonDocument.Parse(reader.ReadString()).RootElement.GetProperty("token").GetString(); }
                         catch (Exception) { }
                         if (token == null || phoneOfToken(token) == null) { Send(Packet(Disconnect, "Invalid token"), from); return; }
                         connections[from] = (token, DateTime.UtcNow);
@@ -144,24 +144,12 @@ namespace ZallatoServer
         private static byte[] Packet(byte type, byte[] head, params string[] fields)
         {
             var stream = new MemoryStream();
-            stream.WriteByte(type);
-            stream.Write(head, 0, head.Length);
-            foreach (var field in fields)
-            {
-                var bytes = Encoding.UTF8.GetBytes(field ?? "");
-                for (var n = (uint)bytes.Length; ; n >>= 7)
-                {
-                    if (n < 0x80) { stream.WriteByte((byte)n); break; }
-                    stream.WriteByte((byte)(n | 0x80));
-                }
-                stream.Write(bytes, 0, bytes.Length);
-            }
+            var writer = new BinaryWriter(stream, Encoding.UTF8); // a string: its UTF-8 byte length as a 7-bit varint, then the bytes
+            writer.Write(type);
+            writer.Write(head);
+            foreach (var field in fields) writer.Write(field ?? "");
+            writer.Flush();
             return stream.ToArray();
-        }
-
-        private static string ReadString(BinaryReader reader)
-        {
-            return Encoding.UTF8.GetString(reader.ReadBytes(reader.Read7BitEncodedInt()));
         }
     }
 }

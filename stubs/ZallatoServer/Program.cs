@@ -30,20 +30,10 @@ namespace ZallatoServer
             var data = Path.Combine(AppContext.BaseDirectory, "data", "Upload");
             static string Host(HttpRequest r) => $"{r.Scheme}://{r.Host}";
             static IResult Json(string s) => Results.Text(s, "application/json; charset=utf-8");
-            Action<string, string, long> pushNotice = (t, d, id) => { };
-            Action dropIm = () => { };
-#if HAS_IM
             var im = new ImListener(int.Parse(Environment.GetEnvironmentVariable("ZALLATO_IM_PORT") ?? "9595"), st.PhoneOf);
             im.Start();
             st.LoggedOut += im.Logout;
-            pushNotice = im.PushNotice;
-            dropIm = im.DropAll;
             app.Lifetime.ApplicationStopping.Register(im.Stop);
-#else
-            // IM SPOT: ImListener.cs (the UDP IM listener, written by another helper) is not present yet; once it is, HAS_IM
-            // compiles the block above: Start, Logout(oldToken) on a second login, PushNotice on /admin/notice, Stop.
-            Console.WriteLine("ZallatoServer: no IM listener compiled in (ImListener.cs missing)");
-#endif
             // Server-own routes (never called by the app): add a system notice (pushed over IM), drop the IM links, publish an update version.
             void Admin(string route, Func<JObject, JObject> run) => app.MapPost(route, async (HttpRequest r) =>
             {
@@ -53,10 +43,10 @@ namespace ZallatoServer
             Admin("/admin/notice", o =>
             {
                 var id = st.AddNotice((string)o["title"], (string)o["description"], (string)o["content"]);
-                pushNotice((string)o["title"], (string)o["description"] ?? "", id);
+                im.PushNotice((string)o["title"], (string)o["description"] ?? "", id);
                 return new JObject { ["id"] = id };
             });
-            Admin("/admin/drop", o => { dropIm(); return new JObject(); }); // drops every IM link (the app retries a minute later)
+            Admin("/admin/drop", o => { im.DropAll(); return new JObject(); }); // drops every IM link (the app retries a minute later)
             Admin("/admin/update", o => { st.SetUpdate((string)o["ver"], (string)o["description"]); return new JObject(); });
             app.MapPost("/{action}", async (string action, HttpRequest r) =>
                 Json(st.Handle(action, await new StreamReader(r.Body, Encoding.UTF8).ReadToEndAsync(), Host(r))));

@@ -238,13 +238,17 @@ namespace ZallatoServer
         }
 
         // ---------------------------------------------------------------- shop
+        static readonly string[] AddressFields = { "truename", "mobile", "province", "city", "district", "address" };
+        // The customer's name and payout account, which cash-out needs.
+        static readonly string[] PayoutFields = { "title", "bank", "account" };
+
         JObject PrepareOrder(Call c)
         {
             var p = Product(c.I("id"));
             var ver = c.I("areaver");
             var last = Rows("orders").Where(o => (int)o["customerid"] == Id(c.Cust)).OrderByDescending(Id).FirstOrDefault();
             var data = Pick(p, "id title price discountprice");
-            foreach (var f in "truename mobile province city district address".Split(' '))
+            foreach (var f in AddressFields)
                 data[f] = last?[f] ?? (f == "truename" ? c.Cust["title"] : f == "mobile" ? c.Cust["mobile"] : "");
             var area = db["areas"].Where(a => (int)a[3] > ver).Select(a => new JObject { ["id"] = a[0], ["fid"] = a[1], ["title"] = a[2], ["ver"] = a[3] });
             return new JObject { ["data"] = data, ["area"] = new JArray(area) };
@@ -272,7 +276,7 @@ namespace ZallatoServer
                 ["id"] = id, ["customerid"] = c.Cust["id"], ["sn"] = DateTime.Now.ToString("yyyyMMddHHmmss") + id.ToString("000"), ["productid"] = p["id"], ["quantity"] = (int)q,
                 ["price"] = p["discountprice"], ["paytype"] = pay, ["status"] = "待支付", ["receiptdate"] = Now,
             });
-            foreach (var f in "truename mobile province city district address".Split(' ')) o[f] = c.Opt(f);
+            foreach (var f in AddressFields) o[f] = c.Opt(f);
             var total = Money((decimal)p["discountprice"] * q);
             var data = new JObject { ["orderid"] = id, ["sn"] = o["sn"], ["subject"] = p["title"], ["subtotal"] = total, ["paytype"] = pay };
             if (pay == "wechat")
@@ -336,7 +340,7 @@ namespace ZallatoServer
 
         JObject EditCustomer(Call c)
         {
-            var fields = new[] { "title", "bank", "account" }.Where(f => c.P[f] != null).ToList();
+            var fields = PayoutFields.Where(f => c.P[f] != null).ToList();
             if (fields.Count == 0) throw new ApiException("没有需要修改的内容");
             foreach (var f in fields)
                 c.Cust[f] = (c.Opt(f) ?? "").Length <= 50 ? c.Opt(f) ?? "" : throw Call.Bad(f);
@@ -346,7 +350,7 @@ namespace ZallatoServer
         JObject CashOutApply(Call c)
         {
             var money = c.D("money");
-            if (new[] { "title", "bank", "account" }.Any(f => string.IsNullOrEmpty((string)c.Cust[f]))) throw new ApiException("您尚未设置提现账户，请先设置");
+            if (PayoutFields.Any(f => string.IsNullOrEmpty((string)c.Cust[f]))) throw new ApiException("您尚未设置提现账户，请先设置");
             var due = (decimal)UserSummary(c.Cust)["due"];
             if (money <= 0 || money > due) throw new ApiException("提现金额不正确，可提现佣金为" + due.ToString("0.00"));
             Add("cashouts", new JObject { ["id"] = NextId("cashouts"), ["customerid"] = c.Cust["id"], ["money"] = Money(money), ["status"] = "待打款", ["adddate"] = Now });

@@ -3,9 +3,7 @@
 // in elsewhere returns the app to the login page; a drop by the server schedules the one-minute retry.
 using System;
 using System.Net.Http;
-using Newtonsoft.Json.Linq;
 using Xunit;
-using ZallatoServer;
 
 namespace Jobs.Tests
 {
@@ -13,14 +11,6 @@ namespace Jobs.Tests
     {
         static void Admin(string route, string json) =>
             new HttpClient().PostAsync(Environment.GetEnvironmentVariable("ZALLATO_API_URL") + "/admin/" + route, new StringContent(json)).Result.EnsureSuccessStatusCode();
-
-        // An API call as an app signs it, straight to the server's state.
-        static JObject Post(Phone phone, string action, JObject o)
-        {
-            o["timestamp"] = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
-            o["sign"] = ZallatoState.Sign(o, ZallatoState.DefaultKey);
-            return JObject.Parse(phone.State.Handle(action, o.ToString(), "http://127.0.0.1"));
-        }
 
         [Fact]
         public void NoticeSleepResumeLogoutAndDrop()
@@ -44,10 +34,7 @@ namespace Jobs.Tests
             phone.See("- 第二条");
             phone.Do("back");
             phone.See("(MainTabPage)");
-            string code = null;
-            phone.State.SendCode = (m, c) => code = c;
-            Post(phone, "getverifycode", new JObject { ["mobile"] = "13800000000" });
-            Assert.Equal(0, (int)Post(phone, "login", new JObject { ["mobile"] = "13800000000", ["verifycode"] = code })["code"]);
+            phone.SignInElsewhere();
             phone.See("(LoginPage)");
             Admin("drop", "{}");
             phone.See("与服务器的连接断开，过一分钟之后再重试");

@@ -8,6 +8,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using Newtonsoft.Json.Linq;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 
@@ -33,7 +34,6 @@ namespace Jobs.Tests
 
         public readonly ZallatoServer.ZallatoState State = new ZallatoServer.ZallatoState();
         readonly Microsoft.AspNetCore.Builder.WebApplication server;
-        readonly TaskCompletionSource<string> code = new TaskCompletionSource<string>();
         readonly ScreenText screen = new ScreenText();
         readonly Keys keys = new Keys();
         readonly Thread host;
@@ -47,7 +47,6 @@ namespace Jobs.Tests
             var env = new (string, string)[] { ("HOME", Directory.CreateTempSubdirectory("phone-").FullName), ("ZALLATO_API_URL", "http://127.0.0.1:" + api),
                 ("ZALLATO_IM_HOST", "127.0.0.1"), ("ZALLATO_IM_PORT", FreePort().ToString()), ("ZALLATO_LOG_HOST", "127.0.0.1"), ("ZALLATO_MANUFACTURER", manufacturer), ("ZALLATO_CAMERA_IMAGE", cameraImage) };
             foreach (var (name, value) in env) if (name != "HOME" || inProcess) Environment.SetEnvironmentVariable(name, value);
-            State.SendCode = (mobile, c) => code.TrySetResult(c);
             server = ZallatoServer.Program.Build(new[] { "--urls", "http://127.0.0.1:" + api }, State);
             server.StartAsync().Wait();
             if (inProcess)
@@ -98,15 +97,36 @@ namespace Jobs.Tests
             foreach (var c in commands) if (process != null) process.StandardInput.WriteLine(c); else keys.Lines.Add(c);
         }
 
-        // Signs in with the code the back end sends, up to the main tabs.
+        // Signs in on the login page with the code the back end sends, up to the main tabs; the button counts down meanwhile.
         public void SignIn(string mobile = "13800000000")
         {
+            var code = new TaskCompletionSource<string>();
+            State.SendCode = (m, c) => code.TrySetResult(c);
             See("button 获取验证码");
             Do("type txtPhone " + mobile, "tap 获取验证码");
+            See("button 正在获取验证码(60秒) #btRequest (disabled)");
             See("entry #txtCode");
             Assert.True(code.Task.Wait(TimeSpan.FromSeconds(30)), "no verify code sent");
             Do("type txtCode " + code.Task.Result, "tap 注册/登陆");
             See("(MainTabPage)");
+        }
+
+        // The same number signs in elsewhere (its calls signed as an app signs them, straight to the server's state): this phone's token ends.
+        public void SignInElsewhere(string mobile = "13800000000")
+        {
+            string code = null;
+            State.SendCode = (m, c) => code = c;
+            Post("getverifycode", new JObject { ["mobile"] = mobile });
+            var login = Post("login", new JObject { ["mobile"] = mobile, ["verifycode"] = code });
+            Assert.Equal(0, (int)login["code"]);
+            Assert.NotNull(login["token"]);
+        }
+
+        JObject Post(string action, JObject o)
+        {
+            o["timestamp"] = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            o["sign"] = ZallatoServer.ZallatoState.Sign(o, ZallatoServer.ZallatoState.DefaultKey);
+            return JObject.Parse(State.Handle(action, o.ToString(), "http://127.0.0.1"));
         }
 
         public bool Exited(int ms) => process.WaitForExit(ms);

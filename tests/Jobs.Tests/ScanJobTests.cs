@@ -2,24 +2,10 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
-using Emgu.CV;
-using Emgu.CV.Structure;
 using Xunit;
 
 namespace Jobs.Tests
 {
-    // The scan needs OpenCV's native runtime, which OpenCvSharp4.official.runtime.linux-x64 has only for x64 Linux (with libgtk-3-0).
-    public sealed class OpenCvFactAttribute : FactAttribute
-    {
-        public OpenCvFactAttribute()
-        {
-            try { new Image<Gray, byte>(1, 1, new Gray(0)).Dispose(); }
-            catch (Exception e) when (e is DllNotFoundException || e is TypeInitializationException || e is BadImageFormatException)
-            { Skip = $"OpenCV's native runtime cannot load on {RuntimeInformation.OSDescription} {RuntimeInformation.ProcessArchitecture}: {e.GetBaseException().Message}"; }
-        }
-    }
-
     public class ScanJobTests
     {
         [OpenCvFact]

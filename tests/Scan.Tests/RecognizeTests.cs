@@ -4,32 +4,18 @@ using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading.Tasks;
 using daldedor;
 using daldedor.Droid.DependencyService;
 using Emgu.CV;
 using Emgu.CV.Structure;
+using Jobs.Tests;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Scan.Tests
 {
-    // A test that needs OpenCV's native runtime, which OpenCvSharp4.official.runtime.linux-x64 has only for x64 Linux.
-    public sealed class OpenCvFactAttribute : FactAttribute
-    {
-        static readonly string why = Probe();
-        public OpenCvFactAttribute() { if (why != null) Skip = why; }
-
-        static string Probe()
-        {
-            try { new Image<Gray, byte>(1, 1, new Gray(0)).Dispose(); return null; }
-            catch (Exception e) when (e is DllNotFoundException || e is TypeInitializationException || e is BadImageFormatException)
-            { return $"OpenCV's native runtime cannot load on {RuntimeInformation.OSDescription} {RuntimeInformation.ProcessArchitecture} (needs linux-x64 and libgtk-3-0): {e.GetBaseException().Message}"; }
-        }
-    }
-
     public class RecognizeTests : IDisposable
     {
         readonly HttpListener server = new HttpListener();

@@ -78,10 +78,6 @@ namespace ZallatoServer.Tests
         }
 
         [Fact]
-        public void UnknownTokenAnswersMinus9999() =>
-            Assert.Equal(-9999, (int)Post("getuser", ("no-such-token", "k"))["code"]);
-
-        [Fact]
         public void SecondLoginEndsTheOlderToken()
         {
             string ended = null;

@@ -13,13 +13,11 @@ namespace Android.App
         public abstract Android.OS.IBinder OnBind(Intent intent);
     }
 
-    // Its OnHandleIntent runs for each intent the service is started with.
+    // The vendor push services derive from it; no intent starts a service here, so OnHandleIntent is not called.
     [Register("android/app/IntentService", DoNotGenerateAcw = true)]
     public abstract partial class IntentService : Service
     {
-        readonly string name;
         public IntentService() { }
-        public IntentService(string name) { this.name = name; }
         protected IntentService(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public override Android.OS.IBinder OnBind(Intent intent) => null;
         protected abstract void OnHandleIntent(Intent intent);
@@ -68,7 +66,5 @@ namespace Android.App
         public IntentFilterAttribute(string[] actions) { Actions = actions; }
         public string[] Actions { get; }
         public string[] Categories { get; set; }
-        public string DataScheme { get; set; }
-        public int Priority { get; set; }
     }
 }

@@ -23,7 +23,6 @@ namespace Android.Runtime
         public string Signature { get; set; }
         public string Connector { get; set; }
         public bool DoNotGenerateAcw { get; set; }
-        public int ApiSince { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
@@ -53,12 +52,9 @@ namespace Android.Runtime
         }
 
         public static IntPtr ToLocalJniHandle(IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-        public static IntPtr ToJniHandle(IJavaObject value) => ToLocalJniHandle(value);
         public static void DeleteLocalRef(IntPtr handle) => JniHeap.Delete(handle);
         public static void DeleteGlobalRef(IntPtr handle) { }
-        public static void DeleteRef(IntPtr handle, JniHandleOwnership transfer) { if (transfer == JniHandleOwnership.TransferLocalRef) JniHeap.Delete(handle); }
         public static IntPtr NewGlobalRef(IntPtr handle) => handle;
-        public static IntPtr NewLocalRef(IntPtr handle) => handle;
 
         public static IntPtr NewArray<T>(T[] array) => array == null ? IntPtr.Zero : JniHeap.NewValue(ToJava(array));
         public static IntPtr NewArray<T>(IList<T> array) => array == null ? IntPtr.Zero : JniHeap.NewValue(ToJava(array.ToArray()));
@@ -82,7 +78,6 @@ namespace Android.Runtime
             if (src != null && JniHeap.Get(dest) is Array a)
                 for (int i = 0; i < Math.Min(a.Length, src.Length); i++) a.SetValue(ToJava(new[] { src[i] }).GetValue(0), i);
         }
-        public static int GetArrayLength(IntPtr handle) => JniHeap.Get(handle) is Array a ? a.Length : 0;
 
         // A Java array holds primitives as they are and objects as Java peers.
         static Array ToJava<T>(T[] array) => typeof(T).IsPrimitive || typeof(T) == typeof(string) ? (Array)array.Clone() : array.Cast<object>().ToArray();
@@ -95,12 +90,10 @@ namespace Android.Runtime
         public static string GetClassNameFromInstance(IntPtr handle) => JniHeap.Get(handle) is Java.Lang.Object o ? o.JniPeerMembers.JniPeerTypeName : "java/lang/Object";
         public static bool IsInstanceOf(IntPtr handle, IntPtr klass) => handle != IntPtr.Zero && (JniHeap.Get(klass) is JniHeap.JavaClassName c) && (c.Name == "java/lang/Object" || GetClassNameFromInstance(handle) == c.Name);
         public static IntPtr GetMethodID(IntPtr klass, string name, string signature) => JniHeap.ClassHandle(name + signature);
-        public static IntPtr GetStaticMethodID(IntPtr klass, string name, string signature) => JniHeap.ClassHandle(name + signature);
         public static unsafe void CallVoidMethod(IntPtr self, IntPtr method, JValue* args) { }
         public static void CallVoidMethod(IntPtr self, IntPtr method) { }
         public static unsafe bool CallBooleanMethod(IntPtr self, IntPtr method, JValue* args) => false;
         public static bool CallBooleanMethod(IntPtr self, IntPtr method) => false;
-        public static unsafe int CallIntMethod(IntPtr self, IntPtr method, JValue* args) => 0;
         public static unsafe IntPtr CallObjectMethod(IntPtr self, IntPtr method, JValue* args) => IntPtr.Zero;
         public static IntPtr CallObjectMethod(IntPtr self, IntPtr method) => IntPtr.Zero;
         public static unsafe IntPtr StartCreateInstance(IntPtr klass, IntPtr ctor, JValue* args) => JniHeap.NewHandle();
@@ -151,8 +144,6 @@ namespace Android.Runtime
         public static IntPtr ToLocalJniHandle(Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : value is Java.Lang.Object o ? o.Handle : JNIEnv.NewString(value.ToString());
         public static IntPtr ToLocalJniHandle(string value) => JNIEnv.NewString(value);
         public static IntPtr ToLocalJniHandle(IEnumerable<char> value) => value == null ? IntPtr.Zero : JNIEnv.NewString(new string(value.ToArray()));
-        public static Java.Lang.ICharSequence[] ArrayFromStringArray(string[] values) => values?.Select(v => (Java.Lang.ICharSequence)new Java.Lang.String(v)).ToArray();
-        public static string[] ArrayToStringArray(Java.Lang.ICharSequence[] values) => values?.Select(v => v?.ToString()).ToArray();
     }
 
     // java.util.List: a Java object whose elements are kept in this peer.

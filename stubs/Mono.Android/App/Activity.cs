@@ -61,8 +61,7 @@ namespace Android.App
 
         // --- the host's view of the activity manager ---
 
-        // The started activities, bottom first; the last one is on the screen.
-        public static IReadOnlyList<Activity> Stack { get { lock (stack) return stack.ToArray(); } }
+        // The activity on the screen (the last one started and not finished).
         public static Activity Current { get { lock (stack) return stack.LastOrDefault(); } }
         // Raised after an activity finished (OnDestroy ran).
         public static event Action<Activity> Finished;
@@ -70,12 +69,12 @@ namespace Android.App
         public static event Action AllFinished;
         // An Intent that names no activity of the app (a chooser, an installer, another app): shown on the screen.
         public static event Action<Context, Intent> IntentStarted;
-        // Runs a lifecycle step: posted to the caller's SynchronizationContext (the UI thread) when it has one, else at once.
-        public static Action<Action> Dispatch = work =>
+        // Runs work (a lifecycle step, a device's answer) posted to the caller's SynchronizationContext (the UI thread) when it has one, else at once.
+        internal static void Dispatch(Action work)
         {
             var context = SynchronizationContext.Current;
             if (context != null) context.Post(_ => work(), null); else work();
-        };
+        }
 
         internal static void Launch(Context from, Intent intent)
         {
@@ -142,7 +141,6 @@ namespace Android.App
         Window window;
 
         public virtual Intent Intent { get; set; }
-        public bool IsFinishing => isFinishing;
         public virtual Window Window => window ??= new Window();
         public virtual IWindowManager WindowManager => Android.Views.WindowManager.Default;
 

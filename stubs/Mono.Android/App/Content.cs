@@ -16,7 +16,7 @@ namespace Android.Content
 
         public virtual Context ApplicationContext => Application.Context ?? this;
         // The package name of the app's manifest (no manifest is built here).
-        public static string ManifestPackageName = "cn.zallato.daldedor";
+        const string ManifestPackageName = "cn.zallato.daldedor";
         public virtual string PackageName => ManifestPackageName;
         public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
 
@@ -62,10 +62,10 @@ namespace Android.Content
         public const string ActionMain = "android.intent.action.MAIN";
         public const string ActionView = "android.intent.action.VIEW";
         public const string ActionSend = "android.intent.action.SEND";
-        public const string ActionChooser = "android.intent.action.CHOOSER";
+        const string ActionChooser = "android.intent.action.CHOOSER";
         public const string ExtraStream = "android.intent.extra.STREAM";
-        public const string ExtraIntent = "android.intent.extra.INTENT";
-        public const string ExtraTitle = "android.intent.extra.TITLE";
+        const string ExtraIntent = "android.intent.extra.INTENT";
+        const string ExtraTitle = "android.intent.extra.TITLE";
 
         readonly Dictionary<string, object> extras = new Dictionary<string, object>();
         Type componentType;

@@ -73,16 +73,10 @@ namespace Java.IO
 // Android.Provider and Android.Media: CameraPreviewRenderer names these namespaces in its using directives and calls nothing in them.
 namespace Android.Provider
 {
-    public static partial class Settings
-    {
-        public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
-    }
+    public static partial class Settings { }
 }
 
 namespace Android.Media
 {
-    public partial class ExifInterface : Java.Lang.Object
-    {
-        public const string TagOrientation = "Orientation";
-    }
+    public partial class ExifInterface : Java.Lang.Object { }
 }

@@ -169,10 +169,7 @@ namespace Android.Hardware
 
         // The picture is always sharp: focusing succeeds, answered on the UI thread.
         public void AutoFocus(IAutoFocusCallback cb)
-        {
-            var context = SynchronizationContext.Current;
-            if (context != null) context.Post(_ => cb.OnAutoFocus(true, this), null); else cb.OnAutoFocus(true, this);
-        }
+            => Android.App.Activity.Dispatch(() => cb.OnAutoFocus(true, this));
 
         public void Release()
         {

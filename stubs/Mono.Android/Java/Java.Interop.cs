@@ -24,7 +24,6 @@ namespace Java.Interop
         public JniObjectReference(IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local) { Handle = handle; Type = type; }
         public IntPtr Handle { get; }
         public JniObjectReferenceType Type { get; }
-        public bool IsValid => Handle != IntPtr.Zero;
     }
 
     // One JNI argument: a primitive kept in its 64 bits, or an object reference as its handle.
@@ -161,40 +160,23 @@ namespace Java.Interop
             public void FinishCreateInstance(string signature, IJavaPeerable self, JniArgumentValue* args) { }
             public void InvokeVirtualVoidMethod(string id, IJavaPeerable self, JniArgumentValue* args) { }
             public bool InvokeVirtualBooleanMethod(string id, IJavaPeerable self, JniArgumentValue* args) => false;
-            public sbyte InvokeVirtualSByteMethod(string id, IJavaPeerable self, JniArgumentValue* args) => 0;
-            public char InvokeVirtualCharMethod(string id, IJavaPeerable self, JniArgumentValue* args) => '\0';
-            public short InvokeVirtualInt16Method(string id, IJavaPeerable self, JniArgumentValue* args) => 0;
             public int InvokeVirtualInt32Method(string id, IJavaPeerable self, JniArgumentValue* args) => 0;
             public long InvokeVirtualInt64Method(string id, IJavaPeerable self, JniArgumentValue* args) => 0;
-            public float InvokeVirtualSingleMethod(string id, IJavaPeerable self, JniArgumentValue* args) => 0;
-            public double InvokeVirtualDoubleMethod(string id, IJavaPeerable self, JniArgumentValue* args) => 0;
             public JniObjectReference InvokeVirtualObjectMethod(string id, IJavaPeerable self, JniArgumentValue* args) => default;
             public void InvokeAbstractVoidMethod(string id, IJavaPeerable self, JniArgumentValue* args) { }
             public bool InvokeAbstractBooleanMethod(string id, IJavaPeerable self, JniArgumentValue* args) => false;
             public sbyte InvokeAbstractSByteMethod(string id, IJavaPeerable self, JniArgumentValue* args) => 0;
-            public char InvokeAbstractCharMethod(string id, IJavaPeerable self, JniArgumentValue* args) => '\0';
             public short InvokeAbstractInt16Method(string id, IJavaPeerable self, JniArgumentValue* args) => 0;
             public int InvokeAbstractInt32Method(string id, IJavaPeerable self, JniArgumentValue* args) => 0;
             public long InvokeAbstractInt64Method(string id, IJavaPeerable self, JniArgumentValue* args) => 0;
-            public float InvokeAbstractSingleMethod(string id, IJavaPeerable self, JniArgumentValue* args) => 0;
-            public double InvokeAbstractDoubleMethod(string id, IJavaPeerable self, JniArgumentValue* args) => 0;
             public JniObjectReference InvokeAbstractObjectMethod(string id, IJavaPeerable self, JniArgumentValue* args) => default;
-            public void InvokeNonvirtualVoidMethod(string id, IJavaPeerable self, JniArgumentValue* args) { }
-            public bool InvokeNonvirtualBooleanMethod(string id, IJavaPeerable self, JniArgumentValue* args) => false;
-            public int InvokeNonvirtualInt32Method(string id, IJavaPeerable self, JniArgumentValue* args) => 0;
-            public JniObjectReference InvokeNonvirtualObjectMethod(string id, IJavaPeerable self, JniArgumentValue* args) => default;
         }
 
         public sealed unsafe partial class JniStaticMethods
         {
             public void InvokeVoidMethod(string id, JniArgumentValue* args) { }
             public bool InvokeBooleanMethod(string id, JniArgumentValue* args) => false;
-            public sbyte InvokeSByteMethod(string id, JniArgumentValue* args) => 0;
-            public short InvokeInt16Method(string id, JniArgumentValue* args) => 0;
             public int InvokeInt32Method(string id, JniArgumentValue* args) => 0;
-            public long InvokeInt64Method(string id, JniArgumentValue* args) => 0;
-            public float InvokeSingleMethod(string id, JniArgumentValue* args) => 0;
-            public double InvokeDoubleMethod(string id, JniArgumentValue* args) => 0;
             public JniObjectReference InvokeObjectMethod(string id, JniArgumentValue* args) => default;
         }
 
@@ -202,12 +184,7 @@ namespace Java.Interop
         public sealed partial class JniInstanceFields
         {
             public bool GetBooleanValue(string id, IJavaPeerable self) => false;
-            public sbyte GetSByteValue(string id, IJavaPeerable self) => 0;
-            public short GetInt16Value(string id, IJavaPeerable self) => 0;
             public int GetInt32Value(string id, IJavaPeerable self) => 0;
-            public long GetInt64Value(string id, IJavaPeerable self) => 0;
-            public float GetSingleValue(string id, IJavaPeerable self) => 0;
-            public double GetDoubleValue(string id, IJavaPeerable self) => 0;
             public JniObjectReference GetObjectValue(string id, IJavaPeerable self) => default;
             public void SetValue<T>(string id, IJavaPeerable self, T value) { }
         }
@@ -215,12 +192,7 @@ namespace Java.Interop
         public sealed partial class JniStaticFields
         {
             public bool GetBooleanValue(string id) => false;
-            public sbyte GetSByteValue(string id) => 0;
-            public short GetInt16Value(string id) => 0;
             public int GetInt32Value(string id) => 0;
-            public long GetInt64Value(string id) => 0;
-            public float GetSingleValue(string id) => 0;
-            public double GetDoubleValue(string id) => 0;
             public JniObjectReference GetObjectValue(string id) => default;
             public void SetValue<T>(string id, T value) { }
         }

@@ -28,7 +28,6 @@ namespace Java.Lang
         public virtual JniPeerMembers JniPeerMembers => _members;
         protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
         protected virtual Type ThresholdType => _members.ManagedPeerType;
-        public bool IsDisposed => handle == IntPtr.Zero;
 
         // Binds this peer to a handle and registers it, so GetObject finds this instance for that handle.
         // Public (not protected) because generated bindings call it through a (Java.Lang.Object) cast.

@@ -36,8 +36,6 @@ namespace Java.Lang
         protected Number(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
         protected abstract long Bits { get; }
         public int IntValue() => (int)Bits;
-        public long LongValue() => Bits;
-        public sbyte ByteValue() => (sbyte)Bits;
         public override string ToString() => Bits.ToString();
         public override bool Equals(object obj) => obj is Number n && n.GetType() == GetType() && n.Bits == Bits;
         public override int GetHashCode() => Bits.GetHashCode();
@@ -82,7 +80,6 @@ namespace Java.Lang
         readonly bool value;
         public Boolean(bool value) { this.value = value; }
         internal Boolean(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public bool BooleanValue() => value;
         public override string ToString() => value ? "true" : "false";
         public static explicit operator bool(Boolean value) => value.value;
     }
@@ -102,7 +99,6 @@ namespace Java.Lang
         internal Class(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
         internal static Class ForType(Type type) => new Class(Java.Interop.Tools.TypeNameMappings.JavaNativeTypeManager.ToJniName(type).Replace('/', '.'));
         public string Name => name;
-        public string SimpleName => name?.Substring(name.LastIndexOf('.') + 1);
         public override string ToString() => "class " + name;
     }
 

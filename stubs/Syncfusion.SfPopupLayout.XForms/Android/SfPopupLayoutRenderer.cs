@@ -3,12 +3,9 @@ namespace Syncfusion.XForms.Android.PopupLayout
 {
     public static class SfPopupLayoutRenderer
     {
-        public static bool IsInitialized { get; private set; }
-
-        // Called by the Android head after Forms.Init; marks the platform part loaded.
+        // Called by the Android head after Forms.Init; the real Init registers the native renderer, which the headless screen does not need.
         public static void Init()
         {
-            IsInitialized = true;
         }
     }
 }
