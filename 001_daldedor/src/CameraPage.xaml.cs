@@ -60,11 +60,11 @@ namespace daldedor {
         }
 
         protected override bool OnBackButtonPressed() {
-            // While the countdown dialog shows, Back only hides it. Returning false leaves the
-            // default back handling in place.
+            // While the countdown dialog shows, Back only hides it. Returning true keeps the
+            // default back handling from popping the page.
             if (this.objPD != null && this.objPD.IsShowing) {
                 this.objPD.Hide();
-                return false;
+                return true;
             } else {
                 return base.OnBackButtonPressed();
             }
