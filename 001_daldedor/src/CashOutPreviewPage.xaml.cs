@@ -28,7 +28,7 @@ namespace daldedor
 			};
 			// Other pages send "OnUpdateCustomer" after changes (such as setting a payout account)
 			// so the figures and account fields here are refetched.
-			MessagingCenter.Subscribe<string>("CashOutPreviewPage", "OnUpdateCustomer", (obj) =>
+			MessagingCenter.Subscribe<string>(this, "OnUpdateCustomer", (obj) =>
 			{
 				Retry();
 			});
@@ -41,7 +41,7 @@ namespace daldedor
 		{
 			// Unsubscribe runs only when the finalizer does, so the subscription lives until the
 			// page is collected.
-			MessagingCenter.Unsubscribe<string>("CashOutPreviewPage", "OnUpdateCustomer");
+			MessagingCenter.Unsubscribe<string>(this, "OnUpdateCustomer");
 		}
 
 		//--------------------------------------------------------------------------------------
