@@ -35,7 +35,7 @@ namespace daldedor
             MessagingCenter.Subscribe<string, string>("ConfirmPage", "Refresh", (s, v) =>
             {
                 imgShow.Source =  ImageSource.FromFile(v);
-                imgExample.Source = ImageSource.FromFile(FileName);
+                FileName = v;
             });
 
             if ((Device.RuntimePlatform == Device.iOS) && (CrossDeviceInfo.Current.VersionNumber.Major < 11))
@@ -119,9 +119,11 @@ namespace daldedor
                 }
                 else
                 {
-                    // Reached with zero or one registered member; First() throws on an empty
-                    // table.
-                    UserID = list.First().UserID;
+                    // Reached with zero or one registered member; an empty table ends the submit.
+                    var first = list.FirstOrDefault();
+                    if (first == null)
+                    { btSubmt.IsEnabled = true; return; }
+                    UserID = first.UserID;
                 }
             }
 
