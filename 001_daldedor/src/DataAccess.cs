@@ -25,7 +25,9 @@ namespace daldedor
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
+                Db?.Close();
                 File.Delete(DbPath);
+                Db = new SQLiteConnection(DbPath);
                 ResetDB();
 
             }

@@ -41,10 +41,13 @@ namespace Jobs.Tests
         ProcessStartInfo info;
         int mark;
 
-        public Phone(bool inProcess, string manufacturer = null, string cameraImage = null)
+        // home, where given, fills the phone's new home folder before the app first starts.
+        public Phone(bool inProcess, string manufacturer = null, string cameraImage = null, Action<string> home = null)
         {
             int api = FreePort();
-            var env = new (string, string)[] { ("HOME", Directory.CreateTempSubdirectory("phone-").FullName), ("ZALLATO_API_URL", "http://127.0.0.1:" + api),
+            var folder = Directory.CreateTempSubdirectory("phone-").FullName;
+            home?.Invoke(folder);
+            var env = new (string, string)[] { ("HOME", folder), ("ZALLATO_API_URL", "http://127.0.0.1:" + api),
                 ("ZALLATO_IM_HOST", "127.0.0.1"), ("ZALLATO_IM_PORT", FreePort().ToString()), ("ZALLATO_LOG_HOST", "127.0.0.1"), ("ZALLATO_MANUFACTURER", manufacturer), ("ZALLATO_CAMERA_IMAGE", cameraImage) };
             foreach (var (name, value) in env) if (name != "HOME" || inProcess) Environment.SetEnvironmentVariable(name, value);
             server = ZallatoServer.Program.Build(new[] { "--urls", "http://127.0.0.1:" + api }, State);

@@ -1,4 +1,5 @@
 // Job 1 and 12 from the start: the host, the launcher activity, MainActivity, with no stored user and every address at 127.0.0.1.
+using System.IO;
 using Xunit;
 
 namespace Jobs.Tests
@@ -11,6 +12,17 @@ namespace Jobs.Tests
             using var phone = new Phone(inProcess: false);
             phone.See("button 获取验证码");
             Assert.Contains("entry #txtPhone \"\" (请输入您的手机号码)", phone.Output);
+        }
+
+        [Fact]
+        public void ADamagedStoreIsMadeAnewAndTheLoginPageOpens()
+        {
+            using var phone = new Phone(inProcess: false, home: home =>
+            {
+                Directory.CreateDirectory(Path.Combine(home, "Documents"));
+                File.WriteAllText(Path.Combine(home, "Documents", "zallato.db3"), "not a database");
+            });
+            phone.See("button 获取验证码");
         }
 
         [Fact]
