@@ -9,7 +9,7 @@ namespace daldedor
         {
             Device.BeginInvokeOnMainThread(() =>
             {
-                this.Source = ImageSource.FromUri(new Uri("loading_logo.png"));
+                this.Source = ImageSource.FromFile("loading_logo.png");
             });
         }
     }
