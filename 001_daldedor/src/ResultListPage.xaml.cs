@@ -37,7 +37,7 @@ namespace daldedor
 			Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.SetUseSafeArea(this.On<iOS>(), true);
 			tipView.OnRetry += (object sender) => { Retry(1); };
 
-			MessagingCenter.Subscribe<string>("UserAddPage", "UserListRefresh", (obj) =>
+			MessagingCenter.Subscribe<string>(this, "UserListRefresh", (obj) =>
 			{
 				Retry(1);
 			});
@@ -84,6 +84,7 @@ namespace daldedor
 
 		protected override bool OnBackButtonPressed()
 		{
+			MessagingCenter.Unsubscribe<string>(this, "UserListRefresh");
 			Navigation.PopAsync(false);
 			return true;
 		}
@@ -131,6 +132,7 @@ namespace daldedor
 
 		void Handle_Tapped(object sender, System.EventArgs e)
 		{
+			MessagingCenter.Unsubscribe<string>(this, "UserListRefresh");
 			Navigation.PopAsync(false);
 		}
 
