@@ -27,13 +27,47 @@ namespace daldedor
         private PickerCascading lsDatas;
 
         /// <summary>
-        /// The subscriptions are removed in the finalizer, which runs only once the page is
-        /// collected.
+        /// The subscriptions are removed when the page disappears; the finalizer also removes
+        /// any left for this page.
         /// </summary>
         ~ShopingDetailPage()
         {
-            MessagingCenter.Unsubscribe<string>("ShopingDetailPage", "Paid");
-            MessagingCenter.Unsubscribe<string, string>("ShopingDetailPage", "UnPaid");
+            MessagingCenter.Unsubscribe<string>(this, "Paid");
+            MessagingCenter.Unsubscribe<string, string>(this, "UnPaid");
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+
+            // "Paid" and "UnPaid" are sent from the platform payment code. On success the order
+            // list is opened first, and then this page is removed from the stack so Back does not
+            // return to a paid order.
+            MessagingCenter.Subscribe<string>(this, "Paid", (obj) =>
+            {
+                Device.BeginInvokeOnMainThread(async () =>
+                {
+                    await DisplayAlert("", "支付成功", "确定");
+                    this.LoadPage<OrderListPage>();
+
+                    Navigation.RemovePage(this);
+                });
+            });
+            MessagingCenter.Subscribe<string, string>(this, "UnPaid", (sender, obj) =>
+            {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    DisplayAlert("", "支付失败，" + obj, "确定");
+                });
+            });
+        }
+
+        protected override void OnDisappearing()
+        {
+            MessagingCenter.Unsubscribe<string>(this, "Paid");
+            MessagingCenter.Unsubscribe<string, string>(this, "UnPaid");
+
+            base.OnDisappearing();
         }
 
         public class PickerCascading : System.ComponentModel.INotifyPropertyChanged
@@ -67,8 +101,8 @@ namespace daldedor
                 Area.Add(item);
 
                 // The second and third columns follow the first entry of the column above, so the
-                // picker opens on the first province, its first city and that city's districts. An
-                // empty child list here makes lsAreas[0] throw.
+                // picker opens on the first province, its first city and that city's districts. A
+                // first province with no cities leaves the district column empty.
                 lsAreas = DataAccess.Query<DataAccess.AreaList>("SELECT * FROM [AreaList] WHERE [FID] = ?;", lsAreas[0].ID);
                 item = new ObservableCollection<Object>();
                 for (int j = 0; j < lsAreas.Count; ++j)
@@ -77,7 +111,8 @@ namespace daldedor
                 }
                 Area.Add(item);
 
-                lsAreas = DataAccess.Query<DataAccess.AreaList>("SELECT * FROM [AreaList] WHERE [FID] = ?;", lsAreas[0].ID);
+                if (lsAreas.Count > 0)
+                    lsAreas = DataAccess.Query<DataAccess.AreaList>("SELECT * FROM [AreaList] WHERE [FID] = ?;", lsAreas[0].ID);
                 item = new ObservableCollection<Object>();
                 for (int j = 0; j < lsAreas.Count; ++j)
                 {
@@ -107,27 +142,6 @@ namespace daldedor
             this.BindingContext = lsDatas;
 
             InitializeComponent();
-
-            // "Paid" and "UnPaid" are sent from the platform payment code. On success the order
-            // list is opened first, and then this page is removed from the stack so Back does not
-            // return to a paid order.
-            MessagingCenter.Subscribe<string>("ShopingDetailPage", "Paid", (obj) =>
-            {
-                Device.BeginInvokeOnMainThread(async () =>
-                {
-                    await DisplayAlert("", "支付成功", "确定");
-                    this.LoadPage<OrderListPage>();
-
-                    Navigation.RemovePage(this);
-                });
-            });
-            MessagingCenter.Subscribe<string, string>("ShopingDetailPage", "UnPaid", (sender, obj) =>
-            {
-                Device.BeginInvokeOnMainThread(() =>
-                {
-                    DisplayAlert("", "支付失败，" + obj, "确定");
-                });
-            });
 
             tipView.OnRetry += (sender) => { Retry(); };
 
@@ -237,12 +251,15 @@ namespace daldedor
                 }
 
                 var subItem = new ObservableCollection<object>();
-                // The district column follows the first city of the new province. A province with
-                // no cities makes ls[0] throw.
-                ls = DataAccess.Query<DataAccess.AreaList>("SELECT * FROM [AreaList] WHERE [FID] = ?;", ls[0].ID);
-                for (int j = 0; j < ls.Count; ++j)
+                // The district column follows the first city of the new province, and stays empty
+                // for a province with no cities.
+                if (ls.Count > 0)
                 {
-                    subItem.Add(ls[j]);
+                    ls = DataAccess.Query<DataAccess.AreaList>("SELECT * FROM [AreaList] WHERE [FID] = ?;", ls[0].ID);
+                    for (int j = 0; j < ls.Count; ++j)
+                    {
+                        subItem.Add(ls[j]);
+                    }
                 }
 
                 // Replacing columns 1 and 2 would raise SelectionChanged again from inside this
