@@ -176,7 +176,7 @@ namespace daldedor
                     CompressionQuality = 50,
                     PhotoSize = PhotoSize.Small,
                     Directory = "MediaPluginPhoto",
-                    Name = DateTime.Now + ".jpg",
+                    Name = DateTime.Now.ToString("yyyyMMddHHmmss") + ".jpg",
                     DefaultCamera = CameraDevice.Front
                 });
 
@@ -274,6 +274,7 @@ namespace daldedor
                         this.txtBirth.Text = "";
                         this.chkSex.SelectedIndex = 0;
                         this.img.Source = ImageSource.FromFile("EstebanOcon.png");
+                        this.byteData = null;
 
                         await this.DisplayAlert("", "添加成功", "确定");
                     }

@@ -16,10 +16,16 @@ namespace Jobs.Tests
             phone.See("- 小明 | 暂无检测记录");
             phone.Do("tap btAdd", "tap 添加家人");
             phone.See("(UserViewPage)");
-            phone.Do("type txtName 李四", "tap txtBirth", "answer 2100-01-01", "tap 确认添加");
+            phone.Do("type txtName 王五", "tap txtBirth", "answer 2100-01-01", "tap 确认添加");
             phone.See("ALERT : 生日不正确 [确定]"); // the server's rule: no birthday after today
-            phone.Do("answer 确定", "tap txtBirth", "answer 1990-01-02", "tap 确认添加");
+            phone.Do("answer 确定", "tap txtBirth", "answer 1991-03-04", "tap img");
+            phone.See("SHEET 请选择拍照方式");
+            phone.Do("answer 选择照片", "wait 500", "tap 确认添加");
             phone.See("ALERT : 添加成功 [确定]");
+            // The next member, added without a photo, is stored without one.
+            phone.Do("answer 确定", "type txtName 李四", "tap txtBirth", "answer 1990-01-02", "tap 确认添加");
+            phone.See("ALERT : 添加成功 [确定]");
+            Assert.Single(phone.State.Files.Keys, k => k.StartsWith("avatar/"));
             phone.Do("answer 确定", "tap btBack");
             phone.See("- 李四 | 暂无检测记录");
             phone.Do("swipe 李四", "tap 编辑");
