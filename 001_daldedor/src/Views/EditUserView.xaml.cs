@@ -29,7 +29,16 @@ namespace daldedor.Views
 					return;
 				}
 				Console.WriteLine("HELLO1"+args.Result);
-				JObject result = JObject.Parse(args.Result);
+				JObject result;
+				try
+				{
+					result = JObject.Parse(args.Result);
+				}
+				catch (Newtonsoft.Json.JsonReaderException ex)
+				{
+					Console.WriteLine("error" + ex.Message);
+					return;
+				}
 				// Code "0" means the user was added: toast, then open the main tabs without
 				// animation. Other codes toast the server's message.
 				if (result.Value<string>("code") == "0")
