@@ -99,9 +99,9 @@ namespace daldedor.Views
         }
         ~MyView()
         {
-            // The subscription is keyed by the string "MyView", not by this instance, so the
-            // finaliser removes it by that same key.
-            MessagingCenter.Unsubscribe<string>(nameof(MyView), "OnUpdateCustomer");
+            // The subscription is keyed by this instance, so the finaliser removes it by that
+            // same key.
+            MessagingCenter.Unsubscribe<string>(this, "OnUpdateCustomer");
         }
         public MyView()
         {
@@ -111,9 +111,9 @@ namespace daldedor.Views
                 Retry();
             };
 
-            // Any "OnUpdateCustomer" message sent with the "MyView" sender reloads the account
-            // figures through the same guarded path as the retry button.
-            MessagingCenter.Subscribe<string>(nameof(MyView), "OnUpdateCustomer", (obj) => { Retry(); });
+            // Any "OnUpdateCustomer" message reloads the account figures through the same guarded
+            // path as the retry button.
+            MessagingCenter.Subscribe<string>(this, "OnUpdateCustomer", (obj) => { Retry(); });
 
             ObservableCollection<ListItem> items = new ObservableCollection<ListItem>
             {
