@@ -26,7 +26,7 @@ namespace daldedor.Views
         public ResumeView()
         {
             InitializeComponent();
-            MessagingCenter.Subscribe<string>("ResumeView", "UserListRefresh", (obj) =>
+            MessagingCenter.Subscribe<string>(this, "UserListRefresh", (obj) =>
             {
                 Retry();
             });
@@ -94,7 +94,7 @@ namespace daldedor.Views
         {
             // Runs only when the view is finalized, so the subscription and its Retry calls stay
             // live until then.
-            MessagingCenter.Unsubscribe<string>("ResumeView", "UserListRefresh");
+            MessagingCenter.Unsubscribe<string>(this, "UserListRefresh");
         }
 
         void Handle_ItemHolding(object sender, Syncfusion.ListView.XForms.ItemHoldingEventArgs e)
