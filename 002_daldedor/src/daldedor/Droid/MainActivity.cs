@@ -67,6 +67,7 @@ namespace daldedor.Droid
 
                 // Senders must call Send with a string sender and the "Share" message, or this
                 // handler never fires.
+                MessagingCenter.Unsubscribe<String, ImageSource>("MainActivity", "Share");
                 MessagingCenter.Subscribe<String, ImageSource>("MainActivity", "Share", HandleAction);
 
                 BackgroundWorker bw = new BackgroundWorker();
