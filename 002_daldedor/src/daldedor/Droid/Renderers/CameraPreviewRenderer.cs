@@ -161,13 +161,12 @@ namespace daldedor.Droid.Renderers
 
                 // A manual focus runs in "auto" mode, and OnAutoFocus switches back to the
                 // remembered mode.
-                if (mFocusMode != "auto")
-                {
-                    SwitchFocusMode("auto");
-                }
-
                 try
                 {
+                    if (mFocusMode != "auto")
+                    {
+                        SwitchFocusMode("auto");
+                    }
                     if (_camera != null)
                         _camera.AutoFocus(this);
                 }
@@ -434,16 +433,19 @@ namespace daldedor.Droid.Renderers
                       JObject result = new JObject();
                       try
                       {
-                          if (imageResult == null)
+                          lock (imageLock)
                           {
-                              throw new Exception("没有识别试纸");
-                          }
-                          imageResult.Save(strFileName);
-                          imageResult = null;
+                              if (imageResult == null)
+                              {
+                                  throw new Exception("没有识别试纸");
+                              }
+                              imageResult.Save(strFileName);
+                              imageResult = null;
 
-                          result["code"] = 0;
-                          result["model"] = objModel.Title != null ? objModel.Title : "KR01";
-                          result["photo"] = objModel.Photo != null ? objModel.Photo : Cmd.ApiURL + "/Upload/model/KR01.png";
+                              result["code"] = 0;
+                              result["model"] = objModel.Title != null ? objModel.Title : "KR01";
+                              result["photo"] = objModel.Photo != null ? objModel.Photo : Cmd.ApiURL + "/Upload/model/KR01.png";
+                          }
                       }
                       catch (Exception ex)
                       {
@@ -508,6 +510,7 @@ namespace daldedor.Droid.Renderers
         public Rectangle top2_rect;
         public Rectangle _rectangle;
         public Image<Rgb, byte> imageResult;
+        private readonly object imageLock = new object();
 
         private double D2P = 0d;
 
@@ -564,10 +567,11 @@ namespace daldedor.Droid.Renderers
 
 
             //标题有两处，如果有一处为背景，则全部为背景
+            MCvScalar cvScalarSeed = new MCvScalar(imgGray[pt.Y, pt.X].Intensity);
             for (int i = 0; i < 30; i+=2)
             {
                 cvScalar.V0 = cvScalar.V1 = cvScalar.V2 = cvScalar.V3 = i * 2;
-                CvInvoke.FloodFill(imgGray, null, pt, cvScalarEmpty, out rect3, cvScalar, cvScalar, Connectivity.FourConnected, FloodFillType.FixedRange);
+                CvInvoke.FloodFill(imgGray, null, pt, cvScalarSeed, out rect3, cvScalar, cvScalar, Connectivity.FourConnected, FloodFillType.FixedRange);
 
                 if (rect3.Width < 0.1 * nMiddleWidth2 * 0.3 || rect3.Height < 0.1 * nMiddleWidth2 * 0.3 ) continue;
                 if (rect3.Width * rect3.Height > 0.04 * nMiddleWidth2 * nMiddleWidth2 ) 
@@ -579,6 +583,8 @@ namespace daldedor.Droid.Renderers
                     rect = rect3;
                 }             
             }
+            cvScalar.V0 = cvScalar.V1 = cvScalar.V2 = cvScalar.V3 = 0;
+            CvInvoke.FloodFill(imgGray, null, pt, cvScalarEmpty, out rect3, cvScalar, cvScalar, Connectivity.FourConnected, FloodFillType.FixedRange);
             if(rect.Width <= 0 || rect.Height <= 0)
             {
                 return false;
@@ -606,10 +612,11 @@ namespace daldedor.Droid.Renderers
                 return false;
             }
             //标题有两处，如果有一处则全部为背景
+            cvScalarSeed = new MCvScalar(imgGray[pt.Y, pt.X].Intensity);
             for (int i = 0; i < 30; i+=2)
             {
                 cvScalar.V0 = cvScalar.V1 = cvScalar.V2 = cvScalar.V3 = i * 2;
-                CvInvoke.FloodFill(imgGray, null, pt, cvScalarEmpty , out rect3, cvScalar, cvScalar, Connectivity.FourConnected, FloodFillType.FixedRange);
+                CvInvoke.FloodFill(imgGray, null, pt, cvScalarSeed, out rect3, cvScalar, cvScalar, Connectivity.FourConnected, FloodFillType.FixedRange);
                 if (rect3.Width < 0.1 * nMiddleWidth2 * 0.3 || rect3.Height < 0.1 * nMiddleWidth2 * 0.3 ) continue;
                 if (rect3.Width * rect3.Height > 0.04 * nMiddleWidth2 * nMiddleWidth2 ) 
                 {
@@ -620,6 +627,8 @@ namespace daldedor.Droid.Renderers
                     rect2 = rect3;
                 }                
             }
+            cvScalar.V0 = cvScalar.V1 = cvScalar.V2 = cvScalar.V3 = 0;
+            CvInvoke.FloodFill(imgGray, null, pt, cvScalarEmpty, out rect3, cvScalar, cvScalar, Connectivity.FourConnected, FloodFillType.FixedRange);
             if (rect2.Width <= 0 || rect2.Height <= 0)
             {
                 return false;
@@ -921,7 +930,10 @@ namespace daldedor.Droid.Renderers
                 }
 
                 bool bVer = lsRects[2].Top < lsRects[0].Top;
-                StretchImage2(image, dic, bVer);
+                lock (imageLock)
+                {
+                    StretchImage2(image, dic, bVer);
+                }
 
 
                 // Rectangles are ordered by marker id and are in crop coordinates, not full-view
@@ -993,7 +1005,10 @@ namespace daldedor.Droid.Renderers
                         return;
                     }
 
-                    StretchImage(_img);
+                    lock (imageLock)
+                    {
+                        StretchImage(_img);
+                    }
                     Debug("Ratio：" + ratio.ToString());
 
                     e.Result = "OK";
