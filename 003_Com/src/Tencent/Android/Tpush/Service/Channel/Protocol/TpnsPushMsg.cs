@@ -9,7 +9,7 @@ namespace Com.Tencent.Android.Tpush.Service.Channel.Protocol
 	/// generated, so a subclass cannot be created on the Java side.
 	/// </summary>
 	[Register ("com/tencent/android/tpush/service/channel/protocol/TpnsPushMsg", DoNotGenerateAcw=true)]
-	public sealed unsafe class TpnsPushMsg : Com.QQ.Taf.Jce.JceStruct,
+	public sealed class TpnsPushMsg : Com.QQ.Taf.Jce.JceStruct,
 		Java.Lang.ICloneable
 		{
 		/// <summary>
@@ -62,7 +62,7 @@ namespace Com.Tencent.Android.Tpush.Service.Channel.Protocol
 		/// Both the getter id and the setter id must carry the JNI signature suffix, for example
 		/// "getMsgId.()J", where J means a 64-bit long.
 		/// </summary>
-		long GetLong (string id)
+		unsafe long GetLong (string id)
 		{
 			return _members.InstanceMethods.InvokeAbstractInt64Method (id, this, null);
 		}
@@ -74,7 +74,7 @@ namespace Com.Tencent.Android.Tpush.Service.Channel.Protocol
 			_members.InstanceMethods.InvokeAbstractVoidMethod (id, this, __args);
 		}
 
-		string GetJavaString (string id)
+		unsafe string GetJavaString (string id)
 		{
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (id, this, null);
 			// TransferLocalRef hands the local reference to GetString, which frees it. A null Java
@@ -234,7 +234,7 @@ namespace Com.Tencent.Android.Tpush.Service.Channel.Protocol
 		}
 
 		[Register ("clone", "()Ljava/lang/Object;", "")]
-		public Java.Lang.Object Clone ()
+		public unsafe Java.Lang.Object Clone ()
 		{
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("clone.()Ljava/lang/Object;", this, null);
 			// Returns a general Java object; cast it with JavaCast, not a C# cast, to get a
