@@ -20,7 +20,7 @@ namespace Com.Xiaomi.Mipush.Sdk {
 	/// com/xiaomi/mipush/sdk/PushMessageHandler
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/xiaomi/mipush/sdk/PushMessageHandler", DoNotGenerateAcw=true)]
-	[global::Android.App.Service (Name="com.xiaomi.mipush.sdk.PushMessageHandler", Enabled=true, Exported=true)]
+	[global::Android.App.Service (Name="com.xiaomi.mipush.sdk.PushMessageHandler", Enabled=true, Exported=true, Permission="com.xiaomi.mipush.sdk.permission.INTERACT_PERMISSION")]
 	public class PushMessageHandler : global::Android.App.IntentService, global::Java.Interop.IJavaPeerable {
 		/// <summary>
 		/// Every member of this class resolves the Java class
