@@ -39,7 +39,7 @@ namespace daldedor {
 				},
 			};
 
-			MessagingCenter.Subscribe<string>("MainTabPage", "Update", (obj) => {
+			MessagingCenter.Subscribe<string>(this, "Update", (obj) => {
 				dtLastUpdate = DateTime.Now.AddDays(-100);
 				this.Retry(true);
 			});
