@@ -1,4 +1,4 @@
-// App.DealWithMessage (issue 6) on the phone in this process: what the app does with each kind of IM data message and with bodies cut short.
+// App.DealWithMessage on the phone in this process: what the app does with each kind of IM data message and with bodies cut short.
 using System.Reflection;
 using Lidgren.Network;
 using Xamarin.Forms;

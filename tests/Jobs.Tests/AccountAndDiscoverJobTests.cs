@@ -1,4 +1,4 @@
-// Jobs 2 (sign in), 3 (sign out, forced sign-out by the server's -9999) and 4 (Discover tab) from the start, through the app's own pages.
+// Sign in, sign out (and the forced sign-out by the server's -9999) and the Discover tab from the start, through the app's own pages.
 using Xunit;
 
 namespace Jobs.Tests

@@ -1,4 +1,4 @@
-// Jobs 6 (Family tab: members, add and edit, a member's results, one result) and 8 (My tab: summary, team, orders, cash-out with its payout account, notices) from the start.
+// The Family tab (members, add and edit, a member's results, one result) and the My tab (summary, team, orders, cash-out with its payout account, notices) from the start.
 using System;
 using System.IO;
 using Xunit;

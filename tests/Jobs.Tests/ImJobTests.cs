@@ -1,4 +1,4 @@
-// Job 10 from the start (issue 6): a stored user's app connects to the IM listener with its token; sleep and resume close and reopen the
+// The IM link from the start: a stored user's app connects to the IM listener with its token; sleep and resume close and reopen the
 // link; a notice added on the server shows as an alert whose 查看 opens (or, on top, refreshes) the notices list; the same number signing
 // in elsewhere returns the app to the login page; a drop by the server schedules the one-minute retry.
 using System;

@@ -1,4 +1,4 @@
-// Job 7 from the start: camera permission, the camera page (countdown, light level), the strip detected and captured, the member chosen, recognition, upload and the result view.
+// The scan from the start: camera permission, the camera page (countdown, light level), the strip detected and captured, the member chosen, recognition, upload and the result view.
 using System;
 using System.IO;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Jobs from the start (issue 8): 5 (the shop's pay buttons end in the unpaid alert; paid, when the test says so, opens the order list), 8 (share of the QR code), 9 (install after the update's download) and 11 (push registration by manufacturer, the vendor receivers declared).
+// From the start: the shop's pay buttons (they end in the unpaid alert; paid, when the test says so, opens the order list), the share of the QR code, the install after the update's download, and push registration by manufacturer with the vendor receivers declared.
 using Com.Tencent.MM.Opensdk.Openapi;
 using Xunit;
 

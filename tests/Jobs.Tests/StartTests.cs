@@ -1,4 +1,4 @@
-// Job 1 and 12 from the start: the host, the launcher activity, MainActivity, with no stored user and every address at 127.0.0.1.
+// The start and the double back that closes the app: the host, the launcher activity, MainActivity, with no stored user and every address at 127.0.0.1.
 using System.IO;
 using Xunit;
 

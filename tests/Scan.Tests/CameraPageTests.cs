@@ -1,4 +1,4 @@
-// Tests of CameraPage's capture window (job 7): detections reported in at least 3 distinct seconds of the last 5 capture the strip, once.
+// Tests of CameraPage's capture window in the scan: detections reported in at least 3 distinct seconds of the last 5 capture the strip, once.
 using System;
 using System.Diagnostics;
 using System.Threading;

@@ -1,4 +1,4 @@
-// Tests of job 7's recognition failures (RecognizeImplementation.DoRecognize on Emgu.CV's stand-in) against a small local back end of the test's own; the strip recognised and uploaded is tested from the start (Jobs.Tests).
+// Tests of the scan's recognition failures (RecognizeImplementation.DoRecognize on Emgu.CV's stand-in) against a small local back end of the test's own; the strip recognised and uploaded is tested from the start (Jobs.Tests).
 using System;
 using System.Drawing;
 using System.IO;
