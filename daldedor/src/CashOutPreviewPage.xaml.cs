@@ -66,7 +66,7 @@ namespace daldedor
 						throw e.Error;
 
 					jObj = JObject.Parse(e.Result);
-					if ((int)jObj.Value<int>("code") != 0)
+					if (jObj.Value<int>("code") != 0)
 						throw new Exception(jObj.Value<string>("message"));
 
 					var jData = jObj["data"] as JObject;
@@ -149,7 +149,7 @@ namespace daldedor
 						throw e.Error;
 
 					jObj = JObject.Parse(e.Result);
-					if ((int)jObj.Value<int>("code") != 0)
+					if (jObj.Value<int>("code") != 0)
 						throw new Exception(jObj.Value<string>("message"));
 
 					// Broadcasting on the page's own channel makes this page reload via Retry, so

@@ -32,9 +32,9 @@ namespace daldedor.Droid.DependencyService
             {
                 for (int w = 0; w < image.Width; ++w)
                 {
-                    ++redCount[(int)image.Data[h, w, 0]];
-                    ++greenCount[(int)image.Data[h, w, 1]];
-                    ++blueCount[(int)image.Data[h, w, 2]];
+                    ++redCount[image.Data[h, w, 0]];
+                    ++greenCount[image.Data[h, w, 1]];
+                    ++blueCount[image.Data[h, w, 2]];
                 }
             }
 
@@ -146,9 +146,9 @@ namespace daldedor.Droid.DependencyService
             {
                 for (int w = 0; w < image.Width; ++w)
                 {
-                    imageAC.Data[h, w, 0] = (byte)aryTable[(int)image.Data[h, w, 0]];
-                    imageAC.Data[h, w, 1] = (byte)aryTable[(int)image.Data[h, w, 1]];
-                    imageAC.Data[h, w, 2] = (byte)aryTable[(int)image.Data[h, w, 2]];
+                    imageAC.Data[h, w, 0] = (byte)aryTable[image.Data[h, w, 0]];
+                    imageAC.Data[h, w, 1] = (byte)aryTable[image.Data[h, w, 1]];
+                    imageAC.Data[h, w, 2] = (byte)aryTable[image.Data[h, w, 2]];
                 }
             }
         }
@@ -326,8 +326,7 @@ namespace daldedor.Droid.DependencyService
 
             // 缩放图片动作  
             matrix.PostScale(scale_width, scale_width);
-            Bitmap bitmap = Android.Graphics.Bitmap.CreateBitmap(bgimage, 0, 0, (int)width, (int)height, matrix, true);
-            return bitmap;
+            return Android.Graphics.Bitmap.CreateBitmap(bgimage, 0, 0, (int)width, (int)height, matrix, true);
         }
     }
 }

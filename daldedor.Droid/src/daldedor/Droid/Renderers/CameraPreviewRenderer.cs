@@ -947,8 +947,8 @@ namespace daldedor.Droid.Renderers
         #endregion
         private Xamarin.Forms.Rectangle ToXamarinRectangle(System.Drawing.Rectangle rectangle)
         {
-            return new Xamarin.Forms.Rectangle((double)rectangle.X, (double)rectangle.Y,
-                (double)rectangle.Width, (double)rectangle.Height);
+            return new Xamarin.Forms.Rectangle(rectangle.X, rectangle.Y,
+                rectangle.Width, rectangle.Height);
         }
         private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
