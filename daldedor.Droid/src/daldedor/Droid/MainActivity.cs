@@ -156,7 +156,10 @@ namespace daldedor.Droid
             }
 
             //Save the screenshot to the local device
-            intent.PutExtra(Intent.ExtraStream, Android.Net.Uri.FromFile(directory));
+            // A file:// Uri in an Intent throws on Android 7 and newer, so the file goes out through
+            // the app's FileProvider, with read access granted to the receiving app.
+            intent.PutExtra(Intent.ExtraStream, Android.Support.V4.Content.FileProvider.GetUriForFile(this, PackageName + ".fileprovider", directory));
+            intent.AddFlags(ActivityFlags.GrantReadUriPermission);
 
             //Open the share activity
             var chooserIntent = Intent.CreateChooser(intent, "Share via");
